@@ -1,0 +1,96 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.Serialization;
+using System.Security;
+using System.Security.Principal;
+using Microsoft.VisualC;
+using msclr.interop;
+
+namespace b
+{
+	/// <summary>
+	/// Load failure that carries two exceptions: the primary one as InnerException and a later one
+	/// as NestedException.
+	/// </summary>
+	[Serializable]
+	internal class ModuleLoadExceptionHandlerException : ModuleLoadException
+	{
+		private const string formatString = "\n{0}: {1}\n--- Start of primary exception ---\n{2}\n--- End of primary exception ---\n\n--- Start of nested exception ---\n{3}\n--- End of nested exception ---\n";
+
+		private Exception nestedException;
+
+		public Exception NestedException
+		{
+			get
+			{
+				Exception exception = this.nestedException;
+				return exception;
+			}
+			set
+			{
+				this.nestedException = value;
+			}
+		}
+
+		protected ModuleLoadExceptionHandlerException(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			// Reads back the key written by GetObjectData, so the two names must stay identical.
+			this.NestedException = (Exception)info.GetValue("NestedException", typeof(Exception));
+		}
+
+		[SecurityCritical]
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("NestedException", this.NestedException, typeof(Exception));
+		}
+
+		public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
+		{
+			this.NestedException = nestedException;
+		}
+
+		/// <summary>
+		/// Builds a report with the type, the message and both exception texts; a null message or
+		/// exception becomes an empty section instead of throwing.
+		/// </summary>
+		public override string ToString()
+		{
+			string[] objArray;
+			string str;
+			string str1;
+			if (base.InnerException == null)
+			{
+				str = string.Empty;
+			}
+			else
+			{
+				str = base.InnerException.ToString();
+			}
+			string str2 = str;
+			if (this.NestedException == null)
+			{
+				str1 = string.Empty;
+			}
+			else
+			{
+				str1 = this.NestedException.ToString();
+			}
+			string str3 = str1;
+			object[] type = new object[4];
+			type[0] = base.GetType();
+			string message = base.Message;
+			if (message == null)
+			{
+				message = string.Empty;
+			}
+			type[1] = message;
+			string str4 = str2;
+			type[2] = str4 ?? string.Empty;
+			string str5 = str3;
+			type[3] = str5 ?? string.Empty;
+			return string.Format(formatString, type);
+		}
+	}
+}
