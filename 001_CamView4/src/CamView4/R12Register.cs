@@ -5,6 +5,27 @@ namespace CamView4
 
     public class R12Register : RxRegister
     {
+        public R12Register()
+        {
+            Allocate(128);
+        }
+
+        /// <summary>
+        /// Takes in the registers the camera changed; see RxRegister.TakeInRegisters.
+        /// </summary>
+        public override unsafe bool SetChanged(Jalrono.RayCam.RegisterChangeList* pxChangingRegs)
+        {
+            return TakeInRegisters(pxChangingRegs);
+        }
+
+        /// <summary>
+        /// Hands over the registers edited here; see RxRegister.HandOverChanged.
+        /// </summary>
+        public override unsafe bool GetChanged(Jalrono.RayCam.RegisterChangeList* pxChangedRegs)
+        {
+            return HandOverChanged(pxChangedRegs);
+        }
+
         /// <summary>
         /// Copies the first iRegisterCount register values from xPTR12Props into this set, so both
         /// sets must hold at least that many entries or the indexing throws. The pbRegisterChanged

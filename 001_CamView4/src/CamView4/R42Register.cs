@@ -45,6 +45,26 @@ namespace CamView4
         /// first read. pbRegisterChanged is not touched, so flags set before the copy stay as they
         /// were.
         /// </summary>
+        public R42Register()
+        {
+            Allocate(0x3402);
+        }
+
+        protected override ushort[] ExchangedRegisters
+        {
+            get { return pushRelevantRegister; }
+        }
+
+        public override unsafe bool SetChanged(Jalrono.RayCam.RegisterChangeList* pxChangingRegs)
+        {
+            return TakeInRegisters(pxChangingRegs);
+        }
+
+        public override unsafe bool GetChanged(Jalrono.RayCam.RegisterChangeList* pxChangedRegs)
+        {
+            return HandOverChanged(pxChangedRegs);
+        }
+
         public override void Set(RxRegister xPTR42Props)
         {//camera has changed so get current camera settings
             int iIndex;

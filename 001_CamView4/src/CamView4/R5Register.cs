@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Jalrono.RayCam;
 
 namespace CamView4
 {
@@ -7,6 +8,11 @@ namespace CamView4
     /// </summary>
     public class R5Register : RxRegister
     {
+        public R5Register()
+        {
+            Allocate(128);
+        }
+
 // Class R5Register Methods:
         /// <summary>
         /// Sets the settings of the register, but does not configure the camera.
@@ -30,7 +36,7 @@ namespace CamView4
         /// Returns true if the settings determined by the camera have been changed.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public override unsafe bool SetChanged(RegisterChangeSet* pxChangingRegs)
+        public override unsafe bool SetChanged(RegisterChangeList* pxChangingRegs)
         {
             // This sensor model never reports camera-side changes, so this always returns false.
             // The pointer is never read, which means a null pointer is accepted without error. The
@@ -43,7 +49,7 @@ namespace CamView4
         /// Returns true if the settings changed in the camera are included in this register.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public override unsafe bool GetChanged(RegisterChangeSet* pxChangedRegs)
+        public override unsafe bool GetChanged(RegisterChangeList* pxChangedRegs)
         {
             // This always returns false, for any argument, including a null pointer, because the
             // pointer is never read. A native caller gets the result as one byte through the U1

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Jalrono.RayCam;
+using RayCamSDK;
 
 namespace CamView4
 {
@@ -114,6 +115,16 @@ namespace CamView4
             // Starts false.
             m_bChangeableResolution = false;
             InitializeComponent();
+            // The entries follow the EExportFileType.ID order, which the index is cast to.
+            comboBoxFileExportFormat.Items.AddRange(new object[] { "PNG", "BMP", "TIFF", "RAW" });
+        }
+
+        /// <summary>
+        /// Hands the window the open camera, which every handler acts on.
+        /// </summary>
+        public void SetDevice(Jalrono.RayCam.IDevice* pCamDevice)
+        {
+            m_pCamDevice = pCamDevice;
         }
          
         private void DisposeComponents()
@@ -1457,6 +1468,302 @@ namespace CamView4
         }
         #endregion
         #region "Eventhandling"
+
+        /// <summary>
+        /// Sets one camera setting; nothing happens while no camera is handed over.
+        /// </summary>
+        private void SetCamera(EParameter.ID eParameter, double dValue)
+        {
+            if (m_pCamDevice != null)
+                m_pCamDevice->SetParameter(eParameter, dValue);
+        }
+
+        private void comboBoxFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.IMAGE_FORMAT, comboBoxFormat.SelectedIndex);
+        }
+
+        private void checkBoxRamTransfer_CheckedChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.RAM_TRANSFER, checkBoxRamTransfer.Checked ? 1 : 0);
+        }
+
+        /// <summary>
+        /// Burst mode takes its frame count from textBoxBurstMode; a count that is not a number
+        /// leaves the camera as it was.
+        /// </summary>
+        private void checkBoxBurstMode_CheckedChanged(object sender, EventArgs e)
+        {
+            uint uCount = 0;
+            if (!checkBoxBurstMode.Checked)
+                SetCamera(EParameter.ID.BURST, 0);
+            else if (GetNumber(textBoxBurstMode, &uCount))
+                SetCamera(EParameter.ID.BURST, uCount);
+        }
+
+        private void buttonDevignetting_Click(object sender, EventArgs e)
+        {
+            if (m_pCamDevice != null)
+                m_pCamDevice->Devignetting();
+        }
+
+        private void buttonWhiteImage_Click(object sender, EventArgs e)
+        {
+            if (m_pCamDevice != null)
+                m_pCamDevice->CaptureWhiteImage();
+        }
+
+        private void comboBoxDenoise_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.DENOISE, comboBoxDenoise.SelectedIndex);
+        }
+
+        private void cRayCamTrackBarSigmaS_ValueChanged(object sender, EventArgs e)
+        {
+            labelSigmaS.Text = "V = " + cRayCamTrackBarSigmaS.Value / 1000.0;
+            SetCamera(EParameter.ID.SIGMA_S, cRayCamTrackBarSigmaS.Value / 1000.0);
+        }
+
+        private void cRayCamTrackBarSigmaR_ValueChanged(object sender, EventArgs e)
+        {
+            labelSigmaR.Text = "V = " + cRayCamTrackBarSigmaR.Value / 1000.0;
+            SetCamera(EParameter.ID.SIGMA_R, cRayCamTrackBarSigmaR.Value / 1000.0);
+        }
+
+        /// <summary>
+        /// On Enter the box's number goes to the camera; text that is not a number turns red.
+        /// </summary>
+        private void SetFromBox(TextBox tb, KeyEventArgs e, EParameter.ID eParameter)
+        {
+            ushort ushValue = 0;
+            if (e.KeyCode == Keys.Enter && GetNumber(tb, &ushValue))
+                SetCamera(eParameter, ushValue);
+        }
+
+        private void textBoxOffsetCmosis_KeyUp(object sender, KeyEventArgs e)
+        {
+            SetFromBox(textBoxOffsetCmosis, e, EParameter.ID.OFFSET);
+        }
+
+        private void textBoxVramp1Cmosis_KeyUp(object sender, KeyEventArgs e)
+        {
+            SetFromBox(textBoxVramp1Cmosis, e, EParameter.ID.VRAMP1);
+        }
+
+        private void textBoxVramp2Cmosis_KeyUp(object sender, KeyEventArgs e)
+        {
+            SetFromBox(textBoxVramp2Cmosis, e, EParameter.ID.VRAMP2);
+        }
+
+        private void textBoxADCRangeCmosis_KeyUp(object sender, KeyEventArgs e)
+        {
+            SetFromBox(textBoxADCRangeCmosis, e, EParameter.ID.ADC_RANGE);
+        }
+
+        private void checkBoxAnalogGainCmosis_CheckedChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.ANALOG_GAIN_DIV3, checkBoxAnalogGainCmosis.Checked ? 1 : 0);
+        }
+
+        /// <summary>
+        /// 1x to 4x.
+        /// </summary>
+        private void comboBoxAnalogGainCmosis_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.ANALOG_GAIN, comboBoxAnalogGainCmosis.SelectedIndex + 1);
+        }
+
+        private void checkBoxHighSpeed_CheckedChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.HIGH_SPEED, checkBoxHighSpeedMode.Checked ? 1 : 0);
+        }
+
+        private void checkBoxToggleShutterR42_Click(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.SHUTTER_OPEN, checkBoxToggleShutterR42.Checked ? 1 : 0);
+        }
+
+        private void checkBoxTestPatternR42_Click(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.TEST_PATTERN, checkBoxTestPatternR42.Checked ? 1 : 0);
+        }
+
+        private void checkBoxHDRR42_Click(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.HDR, checkBoxHDRR42.Checked ? m_iHDR : 0);
+        }
+
+        /// <summary>
+        /// The level is kept for GetHDR, and goes to the camera while HDR is on.
+        /// </summary>
+        private void textBoxHDRR42_KeyUp(object sender, KeyEventArgs e)
+        {
+            int iHDR = 0;
+            if (GetNumber(textBoxHDRR42, &iHDR))
+            {
+                m_iHDR = iHDR;
+                if (checkBoxHDRR42.Checked)
+                    SetCamera(EParameter.ID.HDR, m_iHDR);
+            }
+        }
+
+        private void checkBox10Bit_CheckedChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.BIT10, checkBox10Bit.Checked ? 1 : 0);
+        }
+
+        /// <summary>
+        /// Red, Green1, Green2 and Blue go to the camera together, only when all four are numbers.
+        /// </summary>
+        private void buttonColorGainSet_Click(object sender, EventArgs e)
+        {
+            TextBox[] axBoxes = { textBoxGainRed, textBoxGainGreen1, textBoxGainGreen2, textBoxGainBlue };
+            double[] adGains = new double[4];
+            bool bAll = true;
+            for (int i = 0; i < 4; i++)
+            {
+                double dGain = 0;
+                bAll &= GetNumber(axBoxes[i], &dGain);
+                adGains[i] = dGain;
+            }
+            for (int i = 0; bAll && i < 4; i++)
+                SetCamera(EParameter.ID.COLOR_GAIN_RED + i, adGains[i]);
+        }
+
+        /// <summary>
+        /// Fills the four color-gain boxes from the camera.
+        /// </summary>
+        public void GetColorGain()
+        {
+            if (m_pCamDevice == null)
+                return;
+            TextBox[] axBoxes = { textBoxGainRed, textBoxGainGreen1, textBoxGainGreen2, textBoxGainBlue };
+            for (int i = 0; i < 4; i++)
+                axBoxes[i].Text = Convert.ToString(m_pCamDevice->GetParameter(EParameter.ID.COLOR_GAIN_RED + i));
+        }
+
+        private static int GetBinning(ComboBox cb)
+        {
+            return cb.SelectedIndex <= 0 ? 1 : Convert.ToInt32(cb.SelectedItem);
+        }
+
+        /// <summary>
+        /// Checks start and size against the limits the tool tips state: a start of at most 7448
+        /// (X) or 5208 (Y), a multiple of 4; a width of at least 256 in multiples of 12 times the
+        /// binning; a height of at least 152 in multiples of 4 times the binning; the region
+        /// inside 7716 x 5360. A bad box turns red and the output size stays; otherwise the output
+        /// size is shown.
+        /// </summary>
+        public bool CheckForROI()
+        {
+            int iStartX = 0, iStartY = 0, iSizeX = 0, iSizeY = 0;
+            int iBinningX = GetBinning(comboBoxBinningX), iBinningY = GetBinning(comboBoxBinningY);
+            bool bValid = CheckRoiValue(textBoxStartRoiX, &iStartX, 0, 7448, 4);
+            bValid &= CheckRoiValue(textBoxStartRoiY, &iStartY, 0, 5208, 4);
+            bValid &= CheckRoiValue(textBoxImageSizeX, &iSizeX, 256, 7716 - iStartX, 12 * iBinningX);
+            bValid &= CheckRoiValue(textBoxImageSizeY, &iSizeY, 152, 5360 - iStartY, 4 * iBinningY);
+            if (bValid)
+            {
+                labelResultX.Text = Convert.ToString(iSizeX / iBinningX);
+                labelResultY.Text = Convert.ToString(iSizeY / iBinningY);
+            }
+            return bValid;
+        }
+
+        private bool CheckRoiValue(TextBox tb, int* iValue, int iLowerLimit, int iUpperLimit, int iMultiple)
+        {
+            if (!GetNumberInLimits(tb, iValue, iLowerLimit, iUpperLimit))
+                return false;
+            if (*iValue % iMultiple == 0)
+                return true;
+            tb.ForeColor = Color.Red;
+            return false;
+        }
+
+        /// <summary>
+        /// Sets region and binning on the camera, then tells the control window and the viewer.
+        /// </summary>
+        private void buttonSetReso_Click(object sender, EventArgs e)
+        {
+            if (m_pCamDevice == null || !CheckForROI())
+                return;
+            EError.ID eError = m_pCamDevice->SetROI(Convert.ToInt32(textBoxStartRoiX.Text), Convert.ToInt32(textBoxStartRoiY.Text), Convert.ToInt32(textBoxImageSizeX.Text), Convert.ToInt32(textBoxImageSizeY.Text), GetBinning(comboBoxBinningX), GetBinning(comboBoxBinningY));
+            if (eError != EError.ID.NONE)
+            {
+                CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
+                return;
+            }
+            CustomUpdated?.Invoke(this, new CCustomEventArgs(EUpdateProperty.UpdateXY));
+        }
+
+        /// <summary>
+        /// The six modes in the list's order.
+        /// </summary>
+        private void comboBoxModeOIS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.OIS_MODE, comboBoxModeOIS.SelectedIndex);
+        }
+
+        private const int iOisMax = 255;
+
+        private void SetOisPosition(TextBox tb, EParameter.ID eParameter)
+        {
+            int iPos = 0;
+            if (GetNumberInLimits(tb, &iPos, 0, iOisMax))
+                SetCamera(eParameter, iPos);
+        }
+
+        private void textBoxPosX_TextChanged(object sender, EventArgs e)
+        {
+            SetOisPosition(textBoxPosX, EParameter.ID.OIS_POS_X);
+        }
+
+        private void textBoxPosY_TextChanged(object sender, EventArgs e)
+        {
+            SetOisPosition(textBoxPosY, EParameter.ID.OIS_POS_Y);
+        }
+
+        /// <summary>
+        /// Up and Down move the position by one step within 0 to 255.
+        /// </summary>
+        private void StepOisPosition(TextBox tb, KeyEventArgs e)
+        {
+            int iPos = 0;
+            int iStep = e.KeyCode == Keys.Up ? 1 : (e.KeyCode == Keys.Down ? -1 : 0);
+            if (iStep != 0 && GetNumberInLimits(tb, &iPos, 0, iOisMax))
+                tb.Text = Convert.ToString(Math.Max(0, Math.Min(iOisMax, iPos + iStep)));
+        }
+
+        private void textBoxPosX_KeyDown(object sender, KeyEventArgs e)
+        {
+            StepOisPosition(textBoxPosX, e);
+        }
+
+        private void textBoxPosY_KeyDown(object sender, KeyEventArgs e)
+        {
+            StepOisPosition(textBoxPosY, e);
+        }
+
+        /// <summary>
+        /// The panel maps onto 0 to 255 on both axes.
+        /// </summary>
+        private void panelPos_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left)
+                return;
+            textBoxPosX.Text = Convert.ToString(Math.Max(0, Math.Min(iOisMax, e.X * iOisMax / panelPos.Width)));
+            textBoxPosY.Text = Convert.ToString(Math.Max(0, Math.Min(iOisMax, e.Y * iOisMax / panelPos.Height)));
+        }
+
+        private void panelPos_MouseMove(object sender, MouseEventArgs e)
+        {
+            panelPos_MouseDown(sender, e);
+        }
+
+        private void trackBarGainGlobal_MouseUp(object sender, EventArgs e)
+        {
+            SetCamera(EParameter.ID.GAIN_GLOBAL, cRayCamTrackBarGainGlobal.Value);
+        }
         private void buttonSetROI_Click(object sender, EventArgs e)
         {
         }

@@ -1,13 +1,16 @@
 using Jalrono.RayCam;
 using RxRayCamControl;
-using RxRayCamIntegration;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.Globalization;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using RayCamSDK;
 
 namespace CamView4
 {
@@ -397,6 +400,561 @@ namespace CamView4
 
 		private IContainer components;
 
+		public ControlWindow()
+		{
+			datForm = this;
+			this.m_xStartupError = EError.ID.NONE;
+			this.m_xEventScreenshotWorker = new AutoResetEvent(false);
+			this.m_eFileExportFormat = EExportFileType.ID.eGPNG;
+			this.m_sFileExportPrefix = "Image_";
+			this.m_sFpgaConfigName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fpga_config.bin");
+			this.m_xRegistrySets = new RayCam.RegistrySettings(null);
+			this.InitializeComponent();
+		}
+
+		/// <summary>
+		/// Opens the driver, restores the stored settings, lists the attached cameras and shows the
+		/// viewer. A driver that fails to open leaves m_xStartupError for ControlWindowShown.
+		/// </summary>
+		private unsafe void Startup()
+		{
+			this.m_pCamDriver = IDriver.Create();
+			this.m_xStartupError = this.m_pCamDriver->Open();
+			this.m_xRawForm = new ViewerWindow(this);
+			this.RestoreSettings();
+			if (this.m_xStartupError != EError.ID.NONE)
+			{
+				return;
+			}
+			this.ListCameras();
+			this.m_xRawForm.Show();
+			this.timerFPS.Start();
+		}
+
+		private unsafe void ListCameras()
+		{
+			this.comboBoxCameras.Items.Clear();
+			this.m_iDetectedCameras = this.m_pCamDriver->GetDeviceCount();
+			for (int i = 0; i < this.m_iDetectedCameras; i++)
+			{
+				this.comboBoxCameras.Items.Add(this.m_pCamDriver->GetDeviceName(i));
+			}
+			this.comboBoxCameras.Enabled = this.m_iDetectedCameras > 0;
+			this.buttonRefresh.Enabled = true;
+		}
+
+		private static T Stored<T>(Func<T> xRead, T xDefault)
+		{
+			try
+			{
+				T xValue = xRead();
+				return xValue == null ? xDefault : xValue;
+			}
+			catch (Exception)
+			{
+				return xDefault;
+			}
+		}
+
+		/// <summary>
+		/// With nothing stored, the capture folder is the pictures folder (or the working folder
+		/// where that does not exist) and the type PNG. A stored window place that no screen shows
+		/// is not used.
+		/// </summary>
+		private void RestoreSettings()
+		{
+			RayCam.RegistrySettings xSets = this.m_xRegistrySets;
+			this.m_sImageName = Stored(() => xSets.CheckScreenshotName, "");
+			string sFolder = Stored(() => Path.GetDirectoryName(this.m_sImageName), "");
+			if (!Directory.Exists(sFolder))
+			{
+				sFolder = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+				if (!Directory.Exists(sFolder))
+				{
+					sFolder = Environment.CurrentDirectory;
+				}
+			}
+			this.m_sScreenshotFolderPath = sFolder + Path.DirectorySeparatorChar;
+			EExportFileType.ID eType;
+			if (Enum.TryParse(Stored(() => xSets.CheckExportFileType, ""), out eType))
+			{
+				this.m_eFileExportFormat = eType;
+			}
+			this.m_sFileExportPrefix = Stored(() => xSets.CheckExportFilePrefix, this.m_sFileExportPrefix);
+			Rectangle xControl = new Rectangle(Stored(() => xSets.CheckPositionControlX, 0), Stored(() => xSets.CheckPositionControlY, 0), Stored(() => xSets.CheckSizeControlWidth, 0), Stored(() => xSets.CheckSizeControlHeight, 0));
+			if (xControl.Width > 0 && isWindowVisible(xControl))
+			{
+				base.Bounds = xControl;
+			}
+			Rectangle xView = new Rectangle(Stored(() => xSets.CheckPositionViewX, 0), Stored(() => xSets.CheckPositionViewY, 0), Stored(() => xSets.CheckSizeViewWidth, 0), Stored(() => xSets.CheckSizeViewHeight, 0));
+			if (xView.Width > 0 && isWindowVisible(xView))
+			{
+				this.m_xRawForm.Bounds = xView;
+			}
+			if (Stored(() => xSets.CheckMaxView, false))
+			{
+				this.m_xRawForm.WindowState = FormWindowState.Maximized;
+			}
+		}
+
+		private void SaveSettings()
+		{
+			RayCam.RegistrySettings xSets = this.m_xRegistrySets;
+			xSets.OpenKey();
+			xSets.CheckScreenshotName = this.m_sImageName ?? "";
+			xSets.CheckExportFileType = this.m_eFileExportFormat.ToString();
+			xSets.CheckExportFilePrefix = this.m_sFileExportPrefix;
+			xSets.CheckPositionControlX = base.Left;
+			xSets.CheckPositionControlY = base.Top;
+			xSets.CheckSizeControlWidth = base.Width;
+			xSets.CheckSizeControlHeight = base.Height;
+			xSets.CheckMonitorControl = Array.IndexOf(Screen.AllScreens, Screen.FromControl(this));
+			bool bMax = this.m_xRawForm.WindowState == FormWindowState.Maximized;
+			Rectangle xView = bMax ? this.m_xRawForm.RestoreBounds : this.m_xRawForm.Bounds;
+			xSets.CheckPositionViewX = xView.X;
+			xSets.CheckPositionViewY = xView.Y;
+			xSets.CheckSizeViewWidth = xView.Width;
+			xSets.CheckSizeViewHeight = xView.Height;
+			xSets.CheckMonitorView = Array.IndexOf(Screen.AllScreens, Screen.FromControl(this.m_xRawForm));
+			xSets.CheckMaxView = bMax;
+			xSets.CloseKey();
+		}
+
+		private unsafe void ShowCameraError(EError.ID eError)
+		{
+			CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
+		}
+
+		private void EnableControls(bool bEnable)
+		{
+			foreach (Control xControl in new Control[] { this.buttonStream, this.buttonOnePicture, this.buttonScreenshot, this.buttonWhiteImage, this.buttonHDR, this.buttonMacro, this.buttonInfinity, this.textBoxExposure, this.textBoxFPS, this.cRayCamTrackBarExposure, this.cRayCamTrackBarFramerate, this.cRayCamTrackBarFocus, this.cRayCamTrackBarGain, this.comboBoxDenoise, this.comboBoxResolution, this.checkBoxExternalTrig, this.checkBoxGlobalShutter })
+			{
+				xControl.Enabled = bEnable;
+			}
+			this.buttonStopStream.Enabled = false;
+			this.fileToolStripMenuItem.Enabled = bEnable;
+			this.configToolStripMenuItem.Enabled = bEnable;
+			this.helpToolStripMenuItem.Enabled = bEnable;
+		}
+
+		/// <summary>
+		/// Takes the frame rate, exposure and focus limits of the open camera again.
+		/// </summary>
+		private unsafe void TakeLimits()
+		{
+			IDevice* pDevice = this.m_pCamDevice;
+			this.SetTrackbarLimits(pDevice->GetParameter(EParameter.ID.FRAMERATE_MIN), pDevice->GetParameter(EParameter.ID.FRAMERATE_MAX));
+			this.cRayCamTrackBarFramerate.SetConverted(pDevice->GetParameter(EParameter.ID.FRAMERATE));
+			this.textBoxFPS.Text = pDevice->GetParameter(EParameter.ID.FRAMERATE) + " FPS";
+			this.cRayCamTrackBarExposure.SetConverterLimits(pDevice->GetParameter(EParameter.ID.EXPOSURE_MAX), pDevice->GetParameter(EParameter.ID.EXPOSURE_MIN));
+			this.cRayCamTrackBarExposure.SetConverted(pDevice->GetParameter(EParameter.ID.EXPOSURE));
+			this.WriteInExposureBox(pDevice->GetParameter(EParameter.ID.EXPOSURE));
+			this.m_iFocusMacro = (int)pDevice->GetParameter(EParameter.ID.FOCUS_MACRO);
+			this.m_iFocusInfinity = (int)pDevice->GetParameter(EParameter.ID.FOCUS_INFINITY);
+		}
+
+		private unsafe void CloseCamera()
+		{
+			if (this.m_pCamDevice == null)
+			{
+				return;
+			}
+			this.m_xRawForm.stopPlotPic();
+			this.m_pCamDevice->StopStream();
+			this.m_bStreamRunning = false;
+			this.m_pCamDriver->CloseDevice(this.m_pCamDevice);
+			this.m_pCamDevice = null;
+			this.EnableControls(false);
+		}
+
+		private unsafe void comboBoxCameras_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.comboBoxCameras.SelectedIndex < 0)
+			{
+				return;
+			}
+			this.CloseCamera();
+			IDevice* pDevice;
+			EError.ID eError = this.m_pCamDriver->OpenDevice(this.comboBoxCameras.SelectedIndex, &pDevice);
+			if (eError != EError.ID.NONE)
+			{
+				this.ShowCameraError(eError);
+				return;
+			}
+			this.m_pCamDevice = pDevice;
+			this.m_uSelectedCam = (uint)this.comboBoxCameras.SelectedIndex;
+			this.m_iTypeOpen = pDevice->GetSensorType();
+			this.TakeLimits();
+			this.EnableControls(true);
+			this.m_xRawForm.SetDevice(pDevice);
+			if (this.m_xAdvancedSettings != null && !this.m_xAdvancedSettings.IsDisposed)
+			{
+				this.m_xAdvancedSettings.SetDevice(pDevice);
+			}
+		}
+
+		private void buttonRefresh_Click(object sender, EventArgs e)
+		{
+			this.CloseCamera();
+			this.ListCameras();
+		}
+
+		private unsafe void buttonStream_Click(object sender, EventArgs e)
+		{
+			EError.ID eError = this.m_pCamDevice->StartStream();
+			if (eError != EError.ID.NONE)
+			{
+				this.ShowCameraError(eError);
+				return;
+			}
+			this.m_bStreamRunning = true;
+			this.m_xRawForm.runPlotPic();
+			this.buttonStream.Enabled = false;
+			this.buttonOnePicture.Enabled = false;
+			this.buttonStopStream.Enabled = true;
+		}
+
+		private unsafe void buttonStopStream_Click(object sender, EventArgs e)
+		{
+			this.m_pCamDevice->StopStream();
+			this.m_xRawForm.stopPlotPic();
+			this.m_bStreamRunning = false;
+			this.buttonStream.Enabled = true;
+			this.buttonOnePicture.Enabled = true;
+			this.buttonStopStream.Enabled = false;
+		}
+
+		private unsafe void buttonOnePicture_Click(object sender, EventArgs e)
+		{
+			this.m_xRawForm.runPlotPic();
+			EError.ID eError = this.m_pCamDevice->TriggerImage();
+			if (eError != EError.ID.NONE)
+			{
+				this.ShowCameraError(eError);
+			}
+		}
+
+		private unsafe void timerGlobal_tick(object sender, EventArgs e)
+		{
+			if (this.m_pCamDevice == null)
+			{
+				return;
+			}
+			uint uGood, uBad;
+			this.m_pCamDevice->GetCounters(&uGood, &uBad);
+			double dReceived = this.m_pCamDevice->GetReceivedFPS();
+			double dCamera = this.m_bStreamRunning ? this.m_pCamDevice->GetParameter(EParameter.ID.FRAMERATE) : 0.0;
+			this.toolStripFPS.Text = "FPS: " + Math.Round(dReceived, 1);
+			this.toolStripFrames.Text = "Frames: " + uGood;
+			this.toolStripFramesBad.Text = "Dropped: " + uBad;
+			this.m_xRawForm.SetFPS(dCamera, dReceived, dReceived, dReceived);
+		}
+
+		private unsafe void ControlWindowClosing(object sender, FormClosingEventArgs e)
+		{
+			this.timerFPS.Stop();
+			this.CloseCamera();
+			if (this.m_pCamDriver != null)
+			{
+				this.m_pCamDriver->Close();
+			}
+			if (this.m_xRawForm != null)
+			{
+				this.SaveSettings();
+			}
+		}
+
+		/// <summary>
+		/// Takes the viewer's current frame and writes it into the capture folder, named with the
+		/// prefix and a running number, in the chosen type.
+		/// </summary>
+		private unsafe void workerScreenshot_DoWork(object sender, DoWorkEventArgs e)
+		{
+			base.Invoke(new MethodInvoker(this.TakeExportSettings));
+			CRxImage* pImage = this.m_xRawForm.takeScreenshot();
+			if (pImage == null)
+			{
+				CGuitility.OpenErrorWindow("No image was received from the camera.", "Save Image", MessageBoxIcon.Hand);
+				return;
+			}
+			string[] asExtensions = new string[] { ".png", ".bmp", ".tif", ".raw" };
+			string sPath = Path.Combine(this.m_sScreenshotFolderPath.TrimEnd('\\', '/'), this.m_sFileExportPrefix + this.m_iScreenshotCounter.ToString("D4") + asExtensions[(int)this.m_eFileExportFormat]);
+			try
+			{
+				WriteImage(pImage, sPath, this.m_eFileExportFormat);
+				this.m_iScreenshotCounter++;
+				this.m_sImageName = sPath;
+			}
+			catch (Exception ex)
+			{
+				CGuitility.OpenErrorWindow("The image could not be written: " + ex.Message, "Save Image", MessageBoxIcon.Hand);
+			}
+		}
+
+		private void TakeExportSettings()
+		{
+			if (this.m_xAdvancedSettings != null)
+			{
+				this.m_eFileExportFormat = this.m_xAdvancedSettings.GetFileExportFormat();
+				this.m_sFileExportPrefix = this.m_xAdvancedSettings.GetFileExportPrefix();
+			}
+		}
+
+		/// <summary>
+		/// RAW writes the frame's bytes as they are; the other types go through System.Drawing, a
+		/// one-byte frame as grey.
+		/// </summary>
+		private static unsafe void WriteImage(CRxImage* pImage, string sPath, EExportFileType.ID eType)
+		{
+			byte[] aucData = new byte[pImage->uByteCount];
+			System.Runtime.InteropServices.Marshal.Copy((IntPtr)pImage->pucData, aucData, 0, aucData.Length);
+			if (eType == EExportFileType.ID.eGRAW)
+			{
+				File.WriteAllBytes(sPath, aucData);
+				return;
+			}
+			int iChannels = pImage->GetBytesPerPixel();
+			using (Bitmap xBitmap = new Bitmap(pImage->iWidth, pImage->iHeight, PixelFormat.Format24bppRgb))
+			{
+				BitmapData xData = xBitmap.LockBits(new Rectangle(0, 0, pImage->iWidth, pImage->iHeight), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
+				for (int y = 0; y < pImage->iHeight; y++)
+				{
+					byte* pucRow = (byte*)xData.Scan0 + y * xData.Stride;
+					for (int x = 0; x < pImage->iWidth; x++)
+					{
+						for (int c = 0; c < 3; c++)
+						{
+							pucRow[x * 3 + c] = aucData[(y * pImage->iWidth + x) * iChannels + (iChannels == 3 ? c : 0)];
+						}
+					}
+				}
+				xBitmap.UnlockBits(xData);
+				ImageFormat xFormat = eType == EExportFileType.ID.eGBMP ? ImageFormat.Bmp : (eType == EExportFileType.ID.eGTIFF ? ImageFormat.Tiff : ImageFormat.Png);
+				xBitmap.Save(sPath, xFormat);
+			}
+		}
+
+		private AdvanceWindow GetAdvancedSettings()
+		{
+			if (this.m_xAdvancedSettings == null || this.m_xAdvancedSettings.IsDisposed)
+			{
+				this.m_xAdvancedSettings = new AdvanceWindow();
+				this.m_xAdvancedSettings.CustomUpdated += new AdvanceWindow.CustomUpdateHandler(this.AdvancedSettingsUpdated);
+				this.m_xAdvancedSettings.SetFileExportFormat(this.m_eFileExportFormat);
+				this.m_xAdvancedSettings.SetFileExportPrefix(this.m_sFileExportPrefix);
+			}
+			return this.m_xAdvancedSettings;
+		}
+
+		private unsafe void advancedModeToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			AdvanceWindow xWindow = this.GetAdvancedSettings();
+			xWindow.SetDevice(this.m_pCamDevice);
+			xWindow.Show();
+		}
+
+		private void AdvancedSettingsUpdated(object sender, CCustomEventArgs e)
+		{
+			if (e.UpdateValue != EUpdateProperty.None)
+			{
+				this.TakeLimits();
+			}
+		}
+
+		/// <summary>
+		/// The program's version and the open camera's name, serial number, firmware and temperature.
+		/// </summary>
+		public unsafe string GetInfoText()
+		{
+			string sText = "CamView " + Splash.Version;
+			if (this.m_pCamDevice != null)
+			{
+				IDevice* pDevice = this.m_pCamDevice;
+				sText += "\nCamera: " + pDevice->GetName() + "\nSerial number: " + pDevice->GetSerialNumber() + "\nFirmware: " + pDevice->GetFirmwareVersion() + "\nTemperature: " + Math.Round(pDevice->GetTemperature(), 1) + " °C";
+			}
+			return sText;
+		}
+
+		private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			CGuitility.OpenErrorWindow(this.GetInfoText(), "Info", MessageBoxIcon.Asterisk);
+		}
+
+		/// <summary>
+		/// Sends the FPGA configuration file to the camera in blocks, reporting progress. The result
+		/// is null, or the message that ends the dialog.
+		/// </summary>
+		private unsafe void backgroundWorkerUpdateFirmware_DoWork(object sender, DoWorkEventArgs e)
+		{
+			this.xProgressWindow.xVisibleEvent.WaitOne(10000);
+			try
+			{
+				this.m_aBinFile = File.ReadAllBytes(this.m_sFpgaConfigName);
+			}
+			catch (Exception ex)
+			{
+				e.Result = "The FPGA configuration file could not be read: " + ex.Message;
+				return;
+			}
+			EError.ID eError = this.m_pCamDevice->BeginFirmwareUpdate((uint)this.m_aBinFile.Length);
+			for (int iOffset = 0; eError == EError.ID.NONE && iOffset < this.m_aBinFile.Length; iOffset += 4096)
+			{
+				int iLength = Math.Min(4096, this.m_aBinFile.Length - iOffset);
+				fixed (byte* pucBlock = &this.m_aBinFile[iOffset])
+				{
+					eError = this.m_pCamDevice->WriteFirmwareBlock(pucBlock, (uint)iLength);
+				}
+				this.backgroundWorkerUpdateFirmware.ReportProgress((iOffset + iLength) * 100 / this.m_aBinFile.Length);
+			}
+			if (eError == EError.ID.NONE)
+			{
+				eError = this.m_pCamDevice->EndFirmwareUpdate();
+			}
+			if (eError != EError.ID.NONE)
+			{
+				e.Result = "The camera refused the firmware: " + new string(Module1.GetErrorText(eError));
+			}
+		}
+
+		private unsafe bool SetExposure(double dSeconds)
+		{
+			bool bSet = this.m_pCamDevice->SetParameter(EParameter.ID.EXPOSURE, dSeconds) == EError.ID.NONE;
+			this.textBoxExposure.ForeColor = bSet ? Color.Black : Color.Red;
+			if (bSet)
+			{
+				this.cRayCamTrackBarExposure.SetConverted(dSeconds);
+				this.WriteInExposureBox(dSeconds);
+			}
+			return bSet;
+		}
+
+		private unsafe bool SetFramerate(double dFPS)
+		{
+			bool bSet = this.m_pCamDevice->SetParameter(EParameter.ID.FRAMERATE, dFPS) == EError.ID.NONE;
+			this.textBoxFPS.ForeColor = bSet ? Color.Black : Color.Red;
+			if (bSet)
+			{
+				this.TakeLimits();
+			}
+			return bSet;
+		}
+
+		/// <summary>
+		/// Reads "33 ms", "500 us", "2 s" or "25 FPS" as a number and its unit; null when the text
+		/// is not a number.
+		/// </summary>
+		private double? ReadNumber(string sText, out string sUnit)
+		{
+			string[] asParts = this.splitString(sText);
+			sUnit = asParts[1].Trim();
+			double dValue;
+			if (asParts[0] == null || !double.TryParse(asParts[0].Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dValue))
+			{
+				return null;
+			}
+			return dValue;
+		}
+
+		private void textBoxExposure_KeyUp(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode != Keys.Enter)
+			{
+				return;
+			}
+			string sUnit;
+			double? dValue = this.ReadNumber(this.textBoxExposure.Text, out sUnit);
+			int iUnit = Array.IndexOf(new string[] { "us", "ms", "s", "ks" }, sUnit == "" ? "s" : sUnit);
+			if (dValue == null || iUnit < 0)
+			{
+				this.textBoxExposure.ForeColor = Color.Red;
+				return;
+			}
+			this.SetExposure(dValue.Value * Math.Pow(1000.0, iUnit - 2));
+		}
+
+		private void trackBarExposure_MouseUp(object sender, EventArgs e)
+		{
+			this.SetExposure(this.cRayCamTrackBarExposure.GetConverted());
+		}
+
+		private void trackBarFramerate_MouseUp(object sender, EventArgs e)
+		{
+			this.SetFramerate(this.cRayCamTrackBarFramerate.GetConverted());
+		}
+
+		private void textBoxFPS_KeyUp(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode != Keys.Enter)
+			{
+				return;
+			}
+			string sUnit;
+			double? dValue = this.ReadNumber(this.textBoxFPS.Text, out sUnit);
+			if (dValue == null || (sUnit != "" && !sUnit.Equals("FPS", StringComparison.OrdinalIgnoreCase)))
+			{
+				this.textBoxFPS.ForeColor = Color.Red;
+				return;
+			}
+			this.SetFramerate(dValue.Value);
+		}
+
+		private unsafe void trackBarFocus_MouseUp(object sender, EventArgs e)
+		{
+			this.m_pCamDevice->SetParameter(EParameter.ID.FOCUS, this.cRayCamTrackBarFocus.Value);
+		}
+
+		private unsafe void cRayCamTrackBarGain_DelayedValueChanged(object sender, EventArgs e)
+		{
+			this.m_pCamDevice->SetParameter(EParameter.ID.GAIN, this.cRayCamTrackBarGain.Value);
+		}
+
+		/// <summary>
+		/// None, Medium and High are the advanced window's None, Median3 and Median5.
+		/// </summary>
+		private unsafe void comboBoxDenoise_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			int[] aiModes = new int[] { 0, 2, 3 };
+			this.m_pCamDevice->SetParameter(EParameter.ID.DENOISE, aiModes[this.comboBoxDenoise.SelectedIndex]);
+		}
+
+		private unsafe void buttonHDR_Click(object sender, EventArgs e)
+		{
+			bool bOn = !this.m_bHDRClicked;
+			EError.ID eError = this.m_pCamDevice->SetParameter(EParameter.ID.HDR, bOn ? this.GetAdvancedSettings().GetHDR() : 0);
+			if (eError != EError.ID.NONE)
+			{
+				this.ShowCameraError(eError);
+				return;
+			}
+			this.m_bHDRClicked = bOn;
+			this.buttonHDR.ImageKey = bOn ? "HDR.png" : "HDR_Off.png";
+		}
+
+		private unsafe void checkBoxGlobalShutter_CheckedChanged(object sender, EventArgs e)
+		{
+			this.m_pCamDevice->SetParameter(EParameter.ID.GLOBAL_SHUTTER, this.checkBoxGlobalShutter.Checked ? 1 : 0);
+		}
+
+		private unsafe void comboBoxResolution_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			int[,] aiSizes = new int[,] { { 7716, 5364 }, { 7680, 4320 }, { 3840, 2160 }, { 1920, 1080 }, { 960, 540 } };
+			int i = this.comboBoxResolution.SelectedIndex;
+			EError.ID eError = this.m_pCamDevice->SetResolution(aiSizes[i, 0], aiSizes[i, 1]);
+			if (eError != EError.ID.NONE)
+			{
+				this.ShowCameraError(eError);
+			}
+		}
+
+		private unsafe void buttonWhiteImage_Click(object sender, EventArgs e)
+		{
+			EError.ID eError = this.m_pCamDevice->CaptureWhiteImage();
+			if (eError != EError.ID.NONE)
+			{
+				this.ShowCameraError(eError);
+			}
+		}
+
 		public unsafe IDevice* GetDevice()
 		{
 			return this.m_pCamDevice;
@@ -562,6 +1120,12 @@ namespace CamView4
 
 		private void backgroundWorkerUpdateFirmware_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			this.xProgressWindow.xEnableClosingEvent.Set();
+			this.xProgressWindow.Close();
+			if (e.Result != null)
+			{
+				CGuitility.OpenErrorWindow((string)e.Result, "Firmware Update", MessageBoxIcon.Hand);
+			}
 		}
 
 		/// <summary>

@@ -13,6 +13,26 @@ namespace CamView4
     /// </summary>
     public class R12Register : CamView4.RxRegister
     {
+        public R12Register()
+        {
+            Allocate(128);
+        }
+
+        /// <summary>
+        /// Takes in the registers the camera changed; see RxRegister.TakeInRegisters.
+        /// </summary>
+        public override unsafe bool SetChanged(Jalrono.RayCam.RegisterChangeList* pxChangingRegs)
+        {
+            return TakeInRegisters(pxChangingRegs);
+        }
+
+        /// <summary>
+        /// Hands over the registers edited here; see RxRegister.HandOverChanged.
+        /// </summary>
+        public override unsafe bool GetChanged(Jalrono.RayCam.RegisterChangeList* pxChangedRegs)
+        {
+            return HandOverChanged(pxChangedRegs);
+        }
         /// <summary>
         /// Copies the register values of xPTR12Props into this set. Only pushAllRegs is copied and
         /// pbRegisterChanged is left as it is, so copied values are not flagged as changed. The

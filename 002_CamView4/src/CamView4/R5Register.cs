@@ -1,6 +1,7 @@
 using System.ComponentModel;
 
-using RxRegister = CamView3.Cs.RxRegister;
+using Jalrono.RayCam;
+using RxRegister = CamView4.RxRegister;
 
 namespace CamView4
 {
@@ -11,6 +12,11 @@ namespace CamView4
 /// </summary>
 public class R5Register : RxRegister
 {
+    public R5Register()
+    {
+        Allocate(128);
+    }
+
     /// <summary>
     /// Each getter casts the stored value to byte, so any bits above the low 8 are dropped on
     /// display; each setter stores a byte, so a value typed in the grid is limited to 0 to 255.

@@ -56,6 +56,26 @@ namespace CamView4
       /// flags in pbRegisterChanged are not touched, so copying does not mark exposure or flipping
       /// as changed.
       /// </summary>
+      public R42Register()
+      {
+         Allocate(0x3402);
+      }
+
+      protected override ushort[] ExchangedRegisters
+      {
+         get { return pushRelevantRegister; }
+      }
+
+      public override unsafe bool SetChanged(Jalrono.RayCam.RegisterChangeList* pxChangingRegs)
+      {
+         return TakeInRegisters(pxChangingRegs);
+      }
+
+      public override unsafe bool GetChanged(Jalrono.RayCam.RegisterChangeList* pxChangedRegs)
+      {
+         return HandOverChanged(pxChangedRegs);
+      }
+
       public override void Set(RxRegister xPTR42Props)
       {
          // Copies slot by slot, not by reference, so later edits to either set do not affect the

@@ -32,12 +32,15 @@ namespace CamView4
 
         public delegate void Delegate_String(string sText);
 
+        /// <summary>The program's version, shown here and in Help > Info.</summary>
+        public const string Version = "4.1.20.0";
+
         public Splash()
         {
             try
             {
                 this.InitializeComponent();
-                this.version_label.Text = "4.1.20.0";
+                this.version_label.Text = Version;
                 sm_xBackgroundWorker = new BackgroundWorker();
                 sm_xBackgroundWorker.DoWork += new DoWorkEventHandler(this.backgroundWorker1_DoWork);
                 sm_xBackgroundWorker.WorkerSupportsCancellation = true;

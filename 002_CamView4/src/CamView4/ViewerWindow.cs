@@ -211,6 +211,107 @@ public partial class ViewerWindow : Form
     }
 
     /// <summary>
+    /// The viewer draws through its COpenGL view, which covers the client area; the coordinate
+    /// converter follows the window's size.
+    /// </summary>
+    public unsafe ViewerWindow(ControlWindow xControlWindow)
+    {
+        InitializeComponent();
+        m_xControlWindow = xControlWindow;
+        m_xThisForm = this;
+        m_xEventTakeScreenshot = new AutoResetEvent(false);
+        m_xEventScreenshotTaken = new AutoResetEvent(false);
+        m_xCurrentImage = CRxImage.Create();
+        m_xImgScreenShot = CRxImage.Create();
+        m_iOpenGLWindowX = ClientSize.Width;
+        m_iOpenGLWindowY = ClientSize.Height;
+        m_xMyConverter = new CoordConverter(m_iOpenGLWindowX, m_iOpenGLWindowY);
+        m_xOpenGL_RAW = new COpenGL(this, m_iOpenGLWindowX, m_iOpenGLWindowY);
+        m_xOpenGL_RAW.setContext(m_xSharedDeviceContextHandle, m_xSharedGLContextHandle);
+        m_xOpenGL_RAW.Init();
+    }
+
+    public unsafe void SetDevice(IDevice* pxUsbDevice)
+    {
+        m_pxUsbDevice = pxUsbDevice;
+    }
+
+    /// <summary>
+    /// Draws each new frame of the device while m_bWorkerRunning, and answers a screenshot request
+    /// with a copy of the next frame.
+    /// </summary>
+    private unsafe void backgroundWorkerPlotPic_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+    {
+        while (m_bWorkerRunning)
+        {
+            IDevice* pxDevice = m_pxUsbDevice;
+            if (pxDevice == null || pxDevice->GetImage(m_xCurrentImage, 100) != EError.ID.NONE)
+            {
+                if (pxDevice == null)
+                {
+                    Thread.Sleep(100);
+                }
+                continue;
+            }
+            m_bNewPicture = true;
+            m_eImageformat = m_xCurrentImage->eFormat;
+            m_xOpenGL_RAW.DrawImage(m_xCurrentImage, m_bDebayer);
+            m_xOpenGL_RAW.SwapOpenGLBuffers();
+            if (m_xEventTakeScreenshot.WaitOne(0))
+            {
+                m_xImgScreenShot->CopyFrom(m_xCurrentImage);
+                m_xEventScreenshotTaken.Set();
+            }
+        }
+    }
+
+    private void ViewerWindow_MouseDown(object sender, MouseEventArgs e)
+    {
+        m_xOpenGL_RAW.m_dLastMousePosX = e.X;
+        m_xOpenGL_RAW.m_dLastMousePosY = e.Y;
+        if (e.Button == MouseButtons.Left)
+        {
+            m_bIsLeftDragging = true;
+            base.Cursor = System.Windows.Forms.Cursors.SizeAll;
+        }
+        if (e.Button == MouseButtons.Right)
+        {
+            m_bIsRightDragging = true;
+            base.Cursor = System.Windows.Forms.Cursors.SizeNS;
+        }
+    }
+
+    /// <summary>
+    /// A left drag pans by the mouse's move; a right drag zooms in when the mouse moves up and out
+    /// when it moves down, by 1 % a pixel.
+    /// </summary>
+    private void ViewerWindow_MouseMove(object sender, MouseEventArgs e)
+    {
+        m_dMouseXnorm = Math.Max(0f, Math.Min(1f, (float)e.X / Math.Max(1, ClientSize.Width)));
+        m_dMouseYnorm = Math.Max(0f, Math.Min(1f, (float)e.Y / Math.Max(1, ClientSize.Height)));
+        float dDeltaX = e.X - m_xOpenGL_RAW.m_dLastMousePosX;
+        float dDeltaY = e.Y - m_xOpenGL_RAW.m_dLastMousePosY;
+        if (m_bIsLeftDragging)
+        {
+            m_xOpenGL_RAW.Move(dDeltaX, dDeltaY);
+        }
+        else if (m_bIsRightDragging)
+        {
+            m_xOpenGL_RAW.m_dZoomBasis *= (float)Math.Pow(1.01, -dDeltaY);
+        }
+        m_xOpenGL_RAW.m_dLastMousePosX = e.X;
+        m_xOpenGL_RAW.m_dLastMousePosY = e.Y;
+    }
+
+    private void ViewerWindow_KeyDown(object sender, KeyEventArgs e)
+    {
+        if (e.KeyCode == Keys.F12)
+        {
+            m_xControlWindow.DoScreenshot();
+        }
+    }
+
+    /// <summary>
     /// Double click restores the full image range (0..1 on both axes), zoom 1 and no translation.
     /// </summary>
     private void ViewerWindow_DoubleClick(object sender, System.EventArgs e)

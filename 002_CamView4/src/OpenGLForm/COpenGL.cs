@@ -183,6 +183,82 @@ namespace OpenGLForm
             }
         }
 
+        /// <summary>
+        /// Creates the GL view as a child window over the parent's client area. It is disabled, so
+        /// the mouse stays with the parent, which pans and zooms through Move and m_dZoomBasis.
+        /// </summary>
+        public COpenGL(Form xParent, int iWidth, int iHeight)
+        {
+            this.cp = new CreateParams();
+            this.cp.Width = iWidth;
+            this.cp.Height = iHeight;
+            this.cp.Caption = "OpenGL";
+            this.cp.Parent = xParent.Handle;
+            // WS_CHILD | WS_DISABLED | WS_CLIPSIBLINGS | WS_CLIPCHILDREN; the GL context draws into
+            // it whether or not it is mapped.
+            this.cp.Style = 0x40000000 | 0x08000000 | 0x04000000 | 0x02000000;
+            this.CreateHandle(this.cp);
+            this.m_fEndX = 1f;
+            this.m_fEndY = 1f;
+            this.m_dZoomBasis = 1f;
+            this.m_iBayer = 1;
+            this.m_fAspectWindow = iHeight == 0 ? 1f : (float)iWidth / iHeight;
+            this.m_fAspectImage = this.m_fAspectWindow;
+        }
+
+        /// <summary>
+        /// Gives the device context a pixel format and a GL context, sharing the lists of a given
+        /// shared context.
+        /// </summary>
+        unsafe private int MySetPixelFormat(HDC__* hdc, HDC__* xSharedDeviceContext, HGLRC__* sharedContext)
+        {
+            int iFormat = Module1.ChoosePixelFormat(hdc);
+            if (iFormat == 0 || Module1.SetPixelFormat(hdc, iFormat) == 0)
+            {
+                return 0;
+            }
+            this.m_hglrc = Module1.wglCreateContext(hdc);
+            if (sharedContext != null)
+            {
+                this.m_bHasSharedContext = Module1.wglShareLists(sharedContext, this.m_hglrc) != 0;
+            }
+            return Module1.wglMakeCurrent(hdc, this.m_hglrc);
+        }
+
+        /// <summary>
+        /// Uploads the frame as the texture, sized m_iImageSizeX/Y, and draws it fitted into the
+        /// window with the zoom and the translation; the shader debayers with m_iBayer when
+        /// debayering is on.
+        /// </summary>
+        public virtual unsafe void DrawImage(Jalrono.RayCam.CRxImage* pImage, bool bDebayer)
+        {
+            this.m_iImageSizeX = pImage->iWidth;
+            this.m_iImageSizeY = pImage->iHeight;
+            this.m_fAspectImage = pImage->iHeight == 0 ? 1f : (float)pImage->iWidth / pImage->iHeight;
+            this.m_fAspectWindow = this.cp.Height == 0 ? 1f : (float)this.cp.Width / this.cp.Height;
+            Module1.wglMakeCurrent(this.m_hDC, this.m_hglrc);
+            this.Reset();
+            // 0x80E0 is GL_BGR, 0x1909 GL_LUMINANCE and 5121 GL_UNSIGNED_BYTE.
+            uint uFormat = pImage->GetBytesPerPixel() == 3 ? 0x80E0u : 0x1909u;
+            Module1.glTexImage2D(3553u, 0, (int)uFormat, this.m_iImageSizeX, this.m_iImageSizeY, 0, uFormat, 5121u, pImage->pucData);
+            Module1.glUniform1i(0, bDebayer ? this.m_iBayer : 0);
+            Module1.glLoadIdentity();
+            float fRatio = this.m_fAspectImage / this.m_fAspectWindow;
+            Module1.glScalef(this.m_dZoomBasis * Math.Min(1f, fRatio), this.m_dZoomBasis * Math.Min(1f, 1f / fRatio), 1f);
+            Module1.glTranslatef(this.m_dTranslateX, this.m_dTranslateY, 0f);
+            // 7 is GL_QUADS; the texture's visible range is m_fStartX..m_fEndX, m_fStartY..m_fEndY.
+            Module1.glBegin(7u);
+            Module1.glTexCoord2f(this.m_fStartX, this.m_fEndY);
+            Module1.glVertex2f(-1f, -1f);
+            Module1.glTexCoord2f(this.m_fEndX, this.m_fEndY);
+            Module1.glVertex2f(1f, -1f);
+            Module1.glTexCoord2f(this.m_fEndX, this.m_fStartY);
+            Module1.glVertex2f(1f, 1f);
+            Module1.glTexCoord2f(this.m_fStartX, this.m_fStartY);
+            Module1.glVertex2f(-1f, 1f);
+            Module1.glEnd();
+        }
+
         private void DestroyWindowHandle()
         {
             base.DestroyHandle();

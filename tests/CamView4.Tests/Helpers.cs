@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CamView4;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+internal static class H
+{
+    private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+    public static object Call(object o, string sName, params object[] aArgs)
+    {
+        return o.GetType().GetMethod(sName, All).Invoke(o, aArgs);
+    }
+
+    public static T Get<T>(object o, string sName)
+    {
+        return (T)o.GetType().GetField(sName, All).GetValue(o);
+    }
+
+    public static void Set(object o, string sName, object xValue)
+    {
+        o.GetType().GetField(sName, All).SetValue(o, xValue);
+    }
+
+    /// <summary>A started control window with camera iCamera (0: R5, 1: R12, 2: R42) open.</summary>
+    public static ControlWindow Start(int iCamera)
+    {
+        ControlWindow xWindow = new ControlWindow();
+        Call(xWindow, "Startup");
+        if (iCamera >= 0)
+            Get<ComboBox>(xWindow, "comboBoxCameras").SelectedIndex = iCamera;
+        return xWindow;
+    }
+
+    public static void Close(ControlWindow xWindow)
+    {
+        Call(xWindow, "ControlWindowClosing", null, null);
+    }
+
+    public static void Pump(int iMs)
+    {
+        DateTime xEnd = DateTime.Now.AddMilliseconds(iMs);
+        while (DateTime.Now < xEnd)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    public static KeyEventArgs Enter { get { return new KeyEventArgs(Keys.Enter); } }
+
+    /// <summary>Runs xAction and closes each message box it shows, returning their texts.</summary>
+    public static List<string> Messages(Action xAction)
+    {
+        List<string> asTexts = new List<string>();
+        bool bRunning = true;
+        Thread xCloser = new Thread(() =>
+        {
+            while (bRunning)
+            {
+                foreach (Form xForm in Application.OpenForms.Cast())
+                {
+                    if (xForm.GetType().Name.Contains("MessageBox"))
+                    {
+                        xForm.BeginInvoke(new MethodInvoker(() =>
+                        {
+                            foreach (Control xControl in xForm.Controls)
+                                asTexts.Add(xControl.Text);
+                            asTexts.Add(xForm.Text);
+                            xForm.Close();
+                        }));
+                    }
+                }
+                Thread.Sleep(200);
+            }
+        });
+        xCloser.Start();
+        try
+        {
+            xAction();
+        }
+        finally
+        {
+            bRunning = false;
+            xCloser.Join();
+        }
+        return asTexts;
+    }
+
+    private static IEnumerable<Form> Cast(this FormCollection xForms)
+    {
+        List<Form> axForms = new List<Form>();
+        foreach (Form xForm in xForms)
+            axForms.Add(xForm);
+        return axForms;
+    }
+}
