@@ -52,6 +52,15 @@ internal static class H
         }
     }
 
+    /// <summary>Saves one image as the button does and waits until the button is back.</summary>
+    public static void Save(ControlWindow xWindow)
+    {
+        Button xButton = Get<Button>(xWindow, "buttonScreenshot");
+        xWindow.DoScreenshot();
+        for (int i = 0; i < 200 && !xButton.Enabled; i++)
+            Pump(50);
+    }
+
     public static KeyEventArgs Enter { get { return new KeyEventArgs(Keys.Enter); } }
 
     /// <summary>Runs xAction and closes each message box it shows, returning their texts.</summary>
@@ -63,14 +72,17 @@ internal static class H
         {
             while (bRunning)
             {
-                foreach (Form xForm in Application.OpenForms.Cast())
+                foreach (Form xForm in OpenForms())
                 {
-                    if (xForm.GetType().Name.Contains("MessageBox"))
+                    if (xForm.GetType().Name.Contains("MessageBox") && xForm.IsHandleCreated)
                     {
                         xForm.BeginInvoke(new MethodInvoker(() =>
                         {
-                            foreach (Control xControl in xForm.Controls)
-                                asTexts.Add(xControl.Text);
+                            foreach (FieldInfo xField in xForm.GetType().GetFields(All))
+                            {
+                                if (xField.FieldType == typeof(string))
+                                    asTexts.Add((string)xField.GetValue(xForm));
+                            }
                             asTexts.Add(xForm.Text);
                             xForm.Close();
                         }));
@@ -83,6 +95,7 @@ internal static class H
         try
         {
             xAction();
+            Pump(500);
         }
         finally
         {
@@ -92,11 +105,17 @@ internal static class H
         return asTexts;
     }
 
-    private static IEnumerable<Form> Cast(this FormCollection xForms)
+    private static List<Form> OpenForms()
     {
         List<Form> axForms = new List<Form>();
-        foreach (Form xForm in xForms)
-            axForms.Add(xForm);
+        try
+        {
+            foreach (Form xForm in Application.OpenForms)
+                axForms.Add(xForm);
+        }
+        catch (InvalidOperationException)
+        {
+        }
         return axForms;
     }
 }

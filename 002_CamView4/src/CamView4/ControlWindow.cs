@@ -670,7 +670,6 @@ namespace CamView4
 		/// </summary>
 		private unsafe void workerScreenshot_DoWork(object sender, DoWorkEventArgs e)
 		{
-			base.Invoke(new MethodInvoker(this.TakeExportSettings));
 			CRxImage* pImage = this.m_xRawForm.takeScreenshot();
 			if (pImage == null)
 			{
@@ -970,6 +969,7 @@ namespace CamView4
 				// and re-enables the button, so these two methods must stay paired.
 				this.m_xEventScreenshotWorker.Set();
 				this.buttonScreenshot.Enabled = false;
+				this.TakeExportSettings();
 				this.workerScreenshot.RunWorkerAsync();
 			}
 		}
