@@ -21,6 +21,7 @@ public class SaveTests
         ControlWindow xWindow = H.Start(1);
         string sFolder = NewFolder();
         H.Set(xWindow, "m_sScreenshotFolderPath", sFolder + "\\");
+        H.Set(xWindow, "m_sFileExportPrefix", "Image_");
         H.Call(xWindow, "buttonStream_Click", null, EventArgs.Empty);
         foreach (EExportFileType.ID eType in Enum.GetValues(typeof(EExportFileType.ID)))
         {
