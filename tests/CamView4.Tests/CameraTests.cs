@@ -35,6 +35,7 @@ public unsafe class CameraTests
         int iStreamed = Frames(xWindow);
         Assert.True(iStreamed > 3, "frames: " + iStreamed);
         H.Call(xWindow, "buttonStopStream_Click", null, EventArgs.Empty);
+        H.Pump(300);
         int iStopped = Frames(xWindow);
         H.Pump(300);
         Assert.Equal(iStopped, Frames(xWindow));
@@ -46,6 +47,7 @@ public unsafe class CameraTests
     public void OnePictureAddsOneFramePerClick()
     {
         ControlWindow xWindow = H.Start(0);
+        xWindow.GetDevice()->SetResolution(960, 540);
         H.Call(xWindow, "buttonOnePicture_Click", null, EventArgs.Empty);
         H.Pump(300);
         H.Call(xWindow, "buttonOnePicture_Click", null, EventArgs.Empty);

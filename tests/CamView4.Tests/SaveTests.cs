@@ -6,7 +6,7 @@ using CamView4;
 using Jalrono.RayCam;
 using Xunit;
 
-public class SaveTests
+public unsafe class SaveTests
 {
     private static string NewFolder()
     {
@@ -22,6 +22,8 @@ public class SaveTests
         string sFolder = NewFolder();
         H.Set(xWindow, "m_sScreenshotFolderPath", sFolder + "\\");
         H.Set(xWindow, "m_sFileExportPrefix", "Image_");
+        xWindow.GetDevice()->SetParameter(EParameter.ID.IMAGE_FORMAT, 0);
+        xWindow.GetDevice()->SetResolution(960, 540);
         H.Call(xWindow, "buttonStream_Click", null, EventArgs.Empty);
         foreach (EExportFileType.ID eType in Enum.GetValues(typeof(EExportFileType.ID)))
         {
