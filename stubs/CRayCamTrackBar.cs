@@ -2,11 +2,12 @@
 // ValueChanged fires at once and DelayedValueChanged once the value has rested Delay ms, with a
 // converter that maps the bar's position onto a range of real values.
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace RxRayCamControl
 {
-    public class CRayCamTrackBar : TrackBar
+    public class CRayCamTrackBar : TrackBar, ISupportInitialize
     {
         private readonly Timer m_xDelayTimer = new Timer();
         private double m_dConverterMax = 1;
@@ -18,6 +19,12 @@ namespace RxRayCamControl
         public CRayCamTrackBar()
         {
             Delay = 80;
+            ValueChanged += (sender, e) =>
+            {
+                m_xDelayTimer.Stop();
+                if (!m_bQuiet)
+                    m_xDelayTimer.Start();
+            };
             m_xDelayTimer.Tick += (sender, e) =>
             {
                 m_xDelayTimer.Stop();
@@ -35,6 +42,19 @@ namespace RxRayCamControl
         /// <summary>True maps the position linearly, false on a square curve (finer at the low end).</summary>
         public bool Linear { get; set; }
 
+        /// <summary>Values set while the designer initializes the bar raise no DelayedValueChanged.</summary>
+        void ISupportInitialize.BeginInit()
+        {
+            BeginInit();
+            m_bQuiet = true;
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            EndInit();
+            m_bQuiet = false;
+        }
+
         public void SetConverterLimits(double dMax, double dMin)
         {
             m_dConverterMax = dMax;
@@ -49,7 +69,7 @@ namespace RxRayCamControl
             return m_dConverterMin + dPosition * (m_dConverterMax - m_dConverterMin);
         }
 
-        /// <summary>Moves the bar to the position of a converted value without raising either event.</summary>
+        /// <summary>Moves the bar to the position of a converted value without raising DelayedValueChanged.</summary>
         public void SetConverted(double dValue)
         {
             double dPosition = m_dConverterMax == m_dConverterMin ? 0
@@ -59,15 +79,6 @@ namespace RxRayCamControl
             m_bQuiet = true;
             Value = Minimum + (int)Math.Round(dPosition * (Maximum - Minimum));
             m_bQuiet = false;
-        }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            if (m_bQuiet)
-                return;
-            base.OnValueChanged(e);
-            m_xDelayTimer.Stop();
-            m_xDelayTimer.Start();
         }
     }
 }

@@ -15,9 +15,6 @@ public static unsafe class Module1
 {
     private static readonly Dictionary<EError.ID, IntPtr> sm_xErrorTexts = new Dictionary<EError.ID, IntPtr>();
 
-    /// <summary>Texture size of the last glTexImage2D call, so a caller can see what was drawn.</summary>
-    public static int LastTextureWidth, LastTextureHeight;
-
     public static void glEnable(uint uCap) { }
     public static void glClearColor(float fRed, float fGreen, float fBlue, float fAlpha) { }
     public static void glViewport(int x, int y, int iWidth, int iHeight) { }
@@ -27,11 +24,7 @@ public static unsafe class Module1
     public static void glTranslatef(float x, float y, float z) { }
     public static void glUniform1i(int iLocation, int iValue) { }
 
-    public static void glTexImage2D(uint uTarget, int iLevel, int iInternalFormat, int iWidth, int iHeight, int iBorder, uint uFormat, uint uType, void* pvPixels)
-    {
-        LastTextureWidth = iWidth;
-        LastTextureHeight = iHeight;
-    }
+    public static void glTexImage2D(uint uTarget, int iLevel, int iInternalFormat, int iWidth, int iHeight, int iBorder, uint uFormat, uint uType, void* pvPixels) { }
 
     public static void glBegin(uint uMode) { }
     public static void glEnd() { }

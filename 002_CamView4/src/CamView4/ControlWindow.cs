@@ -545,7 +545,7 @@ namespace CamView4
 			IDevice* pDevice = this.m_pCamDevice;
 			this.SetTrackbarLimits(pDevice->GetParameter(EParameter.ID.FRAMERATE_MIN), pDevice->GetParameter(EParameter.ID.FRAMERATE_MAX));
 			this.cRayCamTrackBarFramerate.SetConverted(pDevice->GetParameter(EParameter.ID.FRAMERATE));
-			this.textBoxFPS.Text = pDevice->GetParameter(EParameter.ID.FRAMERATE) + " FPS";
+			this.textBoxFPS.Text = Math.Round(pDevice->GetParameter(EParameter.ID.FRAMERATE), 1) + " FPS";
 			this.cRayCamTrackBarExposure.SetConverterLimits(pDevice->GetParameter(EParameter.ID.EXPOSURE_MAX), pDevice->GetParameter(EParameter.ID.EXPOSURE_MIN));
 			this.cRayCamTrackBarExposure.SetConverted(pDevice->GetParameter(EParameter.ID.EXPOSURE));
 			this.WriteInExposureBox(pDevice->GetParameter(EParameter.ID.EXPOSURE));
