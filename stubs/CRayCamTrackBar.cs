@@ -28,11 +28,12 @@ namespace RxRayCamControl
             m_xDelayTimer.Tick += (sender, e) =>
             {
                 m_xDelayTimer.Stop();
-                DelayedValueChanged?.Invoke(this, EventArgs.Empty);
+                if (Enabled)
+                    DelayedValueChanged?.Invoke(this, EventArgs.Empty);
             };
         }
 
-        /// <summary>Milliseconds the value must rest before DelayedValueChanged fires.</summary>
+        /// <summary>Milliseconds the value must rest before DelayedValueChanged fires; a disabled bar does not fire it.</summary>
         public int Delay
         {
             get { return m_xDelayTimer.Interval; }

@@ -26,12 +26,23 @@ public unsafe class CameraTests
     }
 
     [Fact]
+    public void RefreshClosesTheCameraAndListsTheCamerasAgain()
+    {
+        ControlWindow xWindow = H.Start(0);
+        H.Call(xWindow, "buttonRefresh_Click", null, EventArgs.Empty);
+        Assert.True(xWindow.GetDevice() == null);
+        Assert.False(H.Get<Button>(xWindow, "buttonStream").Enabled);
+        Assert.Equal(3, H.Get<ComboBox>(xWindow, "comboBoxCameras").Items.Count);
+        H.Close(xWindow);
+    }
+
+    [Fact]
     public void StreamCountsFramesAndStopEndsTheCount()
     {
         ControlWindow xWindow = H.Start(1);
         H.Call(xWindow, "buttonStream_Click", null, EventArgs.Empty);
         Assert.True(H.Get<Button>(xWindow, "buttonStopStream").Enabled);
-        H.Pump(600);
+        H.Until(() => Frames(xWindow) > 3, 5000);
         int iStreamed = Frames(xWindow);
         Assert.True(iStreamed > 3, "frames: " + iStreamed);
         H.Call(xWindow, "buttonStopStream_Click", null, EventArgs.Empty);

@@ -57,7 +57,13 @@ internal static class H
     {
         Button xButton = Get<Button>(xWindow, "buttonScreenshot");
         xWindow.DoScreenshot();
-        for (int i = 0; i < 200 && !xButton.Enabled; i++)
+        Until(() => xButton.Enabled, 10000);
+    }
+
+    /// <summary>Pumps messages until xDone holds or iMs have passed.</summary>
+    public static void Until(Func<bool> xDone, int iMs)
+    {
+        for (int i = 0; i < iMs / 50 && !xDone(); i++)
             Pump(50);
     }
 

@@ -43,6 +43,19 @@ public unsafe class SaveTests
     }
 
     [Fact]
+    public void F12InTheViewerSavesAnImage()
+    {
+        ControlWindow xWindow = H.Start(0);
+        string sFolder = NewFolder();
+        H.Set(xWindow, "m_sScreenshotFolderPath", sFolder);
+        H.Call(xWindow, "buttonStream_Click", null, EventArgs.Empty);
+        H.Call(xWindow.m_xRawForm, "ViewerWindow_KeyDown", null, new KeyEventArgs(Keys.F12));
+        H.Until(() => Directory.GetFiles(sFolder).Length > 0, 10000);
+        Assert.Single(Directory.GetFiles(sFolder));
+        H.Close(xWindow);
+    }
+
+    [Fact]
     public void AFolderThatCannotBeWrittenEndsInAMessage()
     {
         ControlWindow xWindow = H.Start(1);
