@@ -499,6 +499,7 @@ namespace CamView4
 
 		private void SaveSettings()
 		{
+			this.TakeExportSettings();
 			RayCam.RegistrySettings xSets = this.m_xRegistrySets;
 			xSets.OpenKey();
 			xSets.CheckScreenshotName = this.m_sImageName ?? "";
