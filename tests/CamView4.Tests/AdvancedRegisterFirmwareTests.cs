@@ -17,41 +17,36 @@ public unsafe class AdvancedRegisterFirmwareTests
         return H.Get<AdvanceWindow>(xWindow, "m_xAdvancedSettings");
     }
 
-    private static double Camera(ControlWindow xWindow, EParameter.ID eParameter)
-    {
-        return xWindow.GetDevice()->GetParameter(eParameter);
-    }
-
     [Fact]
     public void AdvancedControlsChangeWhatTheCameraReports()
     {
         ControlWindow xWindow = H.Start(1);
         AdvanceWindow xAdvanced = Advanced(xWindow);
         H.Get<ComboBox>(xAdvanced, "comboBoxFormat").SelectedIndex = 2;
-        Assert.Equal(2, Camera(xWindow, EParameter.ID.IMAGE_FORMAT));
+        Assert.Equal(2, H.Camera(xWindow, EParameter.ID.IMAGE_FORMAT));
         H.Get<TextBox>(xAdvanced, "textBoxBurstMode").Text = "7";
         H.Get<CheckBox>(xAdvanced, "checkBoxBurstMode").Checked = true;
-        Assert.Equal(7, Camera(xWindow, EParameter.ID.BURST));
+        Assert.Equal(7, H.Camera(xWindow, EParameter.ID.BURST));
         H.Get<TextBox>(xAdvanced, "textBoxBurstMode").Text = "x";
         H.Call(xAdvanced, "textBoxBurstMode_KeyUp", null, H.Enter);
-        Assert.Equal(7, Camera(xWindow, EParameter.ID.BURST));
+        Assert.Equal(7, H.Camera(xWindow, EParameter.ID.BURST));
         H.Get<ComboBox>(xAdvanced, "comboBoxDenoise").SelectedIndex = 6;
-        Assert.Equal(6, Camera(xWindow, EParameter.ID.DENOISE));
+        Assert.Equal(6, H.Camera(xWindow, EParameter.ID.DENOISE));
         H.Get<RxRayCamControl.CRayCamTrackBar>(xAdvanced, "cRayCamTrackBarSigmaS").Value = 250;
-        Assert.Equal(0.25, Camera(xWindow, EParameter.ID.SIGMA_S), 9);
+        Assert.Equal(0.25, H.Camera(xWindow, EParameter.ID.SIGMA_S), 9);
         H.Get<TextBox>(xAdvanced, "textBoxVramp1Cmosis").Text = "109";
         H.Call(xAdvanced, "textBoxVramp1Cmosis_KeyUp", null, H.Enter);
-        Assert.Equal(109, Camera(xWindow, EParameter.ID.VRAMP1));
+        Assert.Equal(109, H.Camera(xWindow, EParameter.ID.VRAMP1));
         H.Get<ComboBox>(xAdvanced, "comboBoxAnalogGainCmosis").SelectedIndex = 3;
-        Assert.Equal(4, Camera(xWindow, EParameter.ID.ANALOG_GAIN));
+        Assert.Equal(4, H.Camera(xWindow, EParameter.ID.ANALOG_GAIN));
         H.Get<TextBox>(xAdvanced, "textBoxHDRR42").Text = "8";
         H.Call(xAdvanced, "textBoxHDRR42_KeyUp", null, H.Enter);
         Assert.Equal(8, xAdvanced.GetHDR());
         H.Get<TextBox>(xAdvanced, "textBoxGainRed").Text = "1.5";
         H.Call(xAdvanced, "buttonColorGainSet_Click", null, EventArgs.Empty);
-        Assert.Equal(1.5, Camera(xWindow, EParameter.ID.COLOR_GAIN_RED), 9);
+        Assert.Equal(1.5, H.Camera(xWindow, EParameter.ID.COLOR_GAIN_RED), 9);
         H.Call(xAdvanced, "panelPos_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, H.Get<Panel>(xAdvanced, "panelPos").Width, 0, 0));
-        Assert.Equal(255, Camera(xWindow, EParameter.ID.OIS_POS_X));
+        Assert.Equal(255, H.Camera(xWindow, EParameter.ID.OIS_POS_X));
         H.Close(xWindow);
     }
 
@@ -80,8 +75,8 @@ public unsafe class AdvancedRegisterFirmwareTests
         Assert.Equal(Color.Red, xSizeY.ForeColor);
         H.Get<ComboBox>(xAdvanced, "comboBoxBinningY").SelectedIndex = 0;
         H.Call(xAdvanced, "buttonSetReso_Click", null, EventArgs.Empty);
-        Assert.Equal(960, Camera(xWindow, EParameter.ID.WIDTH));
-        Assert.Equal(1080, Camera(xWindow, EParameter.ID.HEIGHT));
+        Assert.Equal(960, H.Camera(xWindow, EParameter.ID.WIDTH));
+        Assert.Equal(1080, H.Camera(xWindow, EParameter.ID.HEIGHT));
         H.Close(xWindow);
     }
 

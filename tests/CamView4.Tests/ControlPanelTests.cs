@@ -8,28 +8,23 @@ using Xunit;
 
 public unsafe class ControlPanelTests
 {
-    private static double Camera(ControlWindow xWindow, EParameter.ID eParameter)
-    {
-        return xWindow.GetDevice()->GetParameter(eParameter);
-    }
-
     [Fact]
     public void ExposureTextSetsTheCameraAndAMistypedOneIsRefused()
     {
         ControlWindow xWindow = H.Start(1);
         xWindow.textBoxExposure.Text = "2 ms";
         H.Call(xWindow, "textBoxExposure_KeyUp", null, H.Enter);
-        Assert.Equal(0.002, Camera(xWindow, EParameter.ID.EXPOSURE), 9);
+        Assert.Equal(0.002, H.Camera(xWindow, EParameter.ID.EXPOSURE), 9);
         xWindow.textBoxExposure.Text = "500 us";
         H.Call(xWindow, "textBoxExposure_KeyUp", null, H.Enter);
-        Assert.Equal(0.0005, Camera(xWindow, EParameter.ID.EXPOSURE), 9);
+        Assert.Equal(0.0005, H.Camera(xWindow, EParameter.ID.EXPOSURE), 9);
         xWindow.textBoxExposure.Text = "fast";
         H.Call(xWindow, "textBoxExposure_KeyUp", null, H.Enter);
         Assert.Equal(Color.Red, xWindow.textBoxExposure.ForeColor);
         xWindow.textBoxExposure.Text = "5 s";
         H.Call(xWindow, "textBoxExposure_KeyUp", null, H.Enter);
         Assert.Equal(Color.Red, xWindow.textBoxExposure.ForeColor);
-        Assert.Equal(0.0005, Camera(xWindow, EParameter.ID.EXPOSURE), 9);
+        Assert.Equal(0.0005, H.Camera(xWindow, EParameter.ID.EXPOSURE), 9);
         H.Close(xWindow);
     }
 
@@ -39,8 +34,8 @@ public unsafe class ControlPanelTests
         ControlWindow xWindow = H.Start(1);
         xWindow.cRayCamTrackBarExposure.Value = 1000;
         H.Call(xWindow, "trackBarExposure_MouseUp", null, EventArgs.Empty);
-        Assert.Equal(xWindow.cRayCamTrackBarExposure.GetConverted(), Camera(xWindow, EParameter.ID.EXPOSURE), 9);
-        Assert.True(Camera(xWindow, EParameter.ID.EXPOSURE) < 0.04 / 2);
+        Assert.Equal(xWindow.cRayCamTrackBarExposure.GetConverted(), H.Camera(xWindow, EParameter.ID.EXPOSURE), 9);
+        Assert.True(H.Camera(xWindow, EParameter.ID.EXPOSURE) < 0.04 / 2);
         H.Close(xWindow);
     }
 
@@ -51,14 +46,14 @@ public unsafe class ControlPanelTests
         TextBox xBox = H.Get<TextBox>(xWindow, "textBoxFPS");
         xBox.Text = "10 FPS";
         H.Call(xWindow, "textBoxFPS_KeyUp", null, H.Enter);
-        Assert.Equal(10, Camera(xWindow, EParameter.ID.FRAMERATE));
-        Assert.Equal(0.1, Camera(xWindow, EParameter.ID.EXPOSURE_MAX), 9);
+        Assert.Equal(10, H.Camera(xWindow, EParameter.ID.FRAMERATE));
+        Assert.Equal(0.1, H.Camera(xWindow, EParameter.ID.EXPOSURE_MAX), 9);
         xBox.Text = "ten";
         H.Call(xWindow, "textBoxFPS_KeyUp", null, H.Enter);
         Assert.Equal(Color.Red, xBox.ForeColor);
         xWindow.cRayCamTrackBarFramerate.Value = 30;
         H.Call(xWindow, "trackBarFramerate_MouseUp", null, EventArgs.Empty);
-        Assert.Equal(30, Camera(xWindow, EParameter.ID.FRAMERATE), 6);
+        Assert.Equal(30, H.Camera(xWindow, EParameter.ID.FRAMERATE), 6);
         H.Close(xWindow);
     }
 
@@ -68,19 +63,19 @@ public unsafe class ControlPanelTests
         ControlWindow xWindow = H.Start(2);
         H.Call(xWindow, "buttonMacro_Click", null, EventArgs.Empty);
         H.Call(xWindow, "trackBarFocus_MouseUp", null, EventArgs.Empty);
-        Assert.Equal(1023, Camera(xWindow, EParameter.ID.FOCUS));
+        Assert.Equal(1023, H.Camera(xWindow, EParameter.ID.FOCUS));
         xWindow.cRayCamTrackBarGain.Value = 512;
         H.Call(xWindow, "cRayCamTrackBarGain_DelayedValueChanged", null, EventArgs.Empty);
-        Assert.Equal(512, Camera(xWindow, EParameter.ID.GAIN));
+        Assert.Equal(512, H.Camera(xWindow, EParameter.ID.GAIN));
         xWindow.comboBoxDenoise.SelectedIndex = 2;
-        Assert.Equal(3, Camera(xWindow, EParameter.ID.DENOISE));
+        Assert.Equal(3, H.Camera(xWindow, EParameter.ID.DENOISE));
         H.Get<CheckBox>(xWindow, "checkBoxGlobalShutter").Checked = true;
-        Assert.Equal(1, Camera(xWindow, EParameter.ID.GLOBAL_SHUTTER));
+        Assert.Equal(1, H.Camera(xWindow, EParameter.ID.GLOBAL_SHUTTER));
         H.Get<ComboBox>(xWindow, "comboBoxResolution").SelectedIndex = 3;
-        Assert.Equal(1920, Camera(xWindow, EParameter.ID.WIDTH));
-        Assert.Equal(1080, Camera(xWindow, EParameter.ID.HEIGHT));
+        Assert.Equal(1920, H.Camera(xWindow, EParameter.ID.WIDTH));
+        Assert.Equal(1080, H.Camera(xWindow, EParameter.ID.HEIGHT));
         H.Call(xWindow, "buttonWhiteImage_Click", null, EventArgs.Empty);
-        Assert.Equal(1, Camera(xWindow, EParameter.ID.WHITE_IMAGE));
+        Assert.Equal(1, H.Camera(xWindow, EParameter.ID.WHITE_IMAGE));
         H.Close(xWindow);
     }
 
@@ -90,10 +85,10 @@ public unsafe class ControlPanelTests
         ControlWindow xWindow = H.Start(2);
         Button xHDR = H.Get<Button>(xWindow, "buttonHDR");
         H.Call(xWindow, "buttonHDR_Click", null, EventArgs.Empty);
-        Assert.Equal(5, Camera(xWindow, EParameter.ID.HDR));
+        Assert.Equal(5, H.Camera(xWindow, EParameter.ID.HDR));
         Assert.Equal("HDR.png", xHDR.ImageKey);
         H.Call(xWindow, "buttonHDR_Click", null, EventArgs.Empty);
-        Assert.Equal(0, Camera(xWindow, EParameter.ID.HDR));
+        Assert.Equal(0, H.Camera(xWindow, EParameter.ID.HDR));
         Assert.Equal("HDR_Off.png", xHDR.ImageKey);
         H.Close(xWindow);
     }

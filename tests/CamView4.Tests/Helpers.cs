@@ -8,7 +8,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-internal static class H
+internal static unsafe class H
 {
     private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
@@ -35,6 +35,11 @@ internal static class H
         if (iCamera >= 0)
             Get<ComboBox>(xWindow, "comboBoxCameras").SelectedIndex = iCamera;
         return xWindow;
+    }
+
+    public static double Camera(ControlWindow xWindow, Jalrono.RayCam.EParameter.ID eParameter)
+    {
+        return xWindow.GetDevice()->GetParameter(eParameter);
     }
 
     public static void Close(ControlWindow xWindow)
