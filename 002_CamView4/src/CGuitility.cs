@@ -15,4 +15,12 @@ class CGuitility
     {
         MessageBox.Show(sMessage, sWindowTitle, MessageBoxButtons.OK, eIcon);
     }
+
+    /// <summary>
+    /// Shows the camera's error text.
+    /// </summary>
+    public static unsafe void OpenErrorWindow(Jalrono.RayCam.EError.ID eError)
+    {
+        OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
+    }
 }

@@ -1690,7 +1690,7 @@ namespace CamView4
             EError.ID eError = m_pCamDevice->SetROI(Convert.ToInt32(textBoxStartRoiX.Text), Convert.ToInt32(textBoxStartRoiY.Text), Convert.ToInt32(textBoxImageSizeX.Text), Convert.ToInt32(textBoxImageSizeY.Text), GetBinning(comboBoxBinningX), GetBinning(comboBoxBinningY));
             if (eError != EError.ID.NONE)
             {
-                CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
+                CGuitility.OpenErrorWindow(eError);
                 return;
             }
             CustomUpdated?.Invoke(this, new CCustomEventArgs(EUpdateProperty.UpdateXY));

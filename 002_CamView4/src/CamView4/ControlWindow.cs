@@ -521,11 +521,6 @@ namespace CamView4
 			xSets.CloseKey();
 		}
 
-		private unsafe void ShowCameraError(EError.ID eError)
-		{
-			CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
-		}
-
 		private void EnableControls(bool bEnable)
 		{
 			foreach (Control xControl in new Control[] { this.buttonStream, this.buttonOnePicture, this.buttonScreenshot, this.buttonWhiteImage, this.buttonHDR, this.buttonMacro, this.buttonInfinity, this.textBoxExposure, this.textBoxFPS, this.cRayCamTrackBarExposure, this.cRayCamTrackBarFramerate, this.cRayCamTrackBarFocus, this.cRayCamTrackBarGain, this.comboBoxDenoise, this.comboBoxResolution, this.checkBoxExternalTrig, this.checkBoxGlobalShutter })
@@ -579,7 +574,7 @@ namespace CamView4
 			EError.ID eError = this.m_pCamDriver->OpenDevice(this.comboBoxCameras.SelectedIndex, &pDevice);
 			if (eError != EError.ID.NONE)
 			{
-				this.ShowCameraError(eError);
+				CGuitility.OpenErrorWindow(eError);
 				return;
 			}
 			this.m_pCamDevice = pDevice;
@@ -605,7 +600,7 @@ namespace CamView4
 			EError.ID eError = this.m_pCamDevice->StartStream();
 			if (eError != EError.ID.NONE)
 			{
-				this.ShowCameraError(eError);
+				CGuitility.OpenErrorWindow(eError);
 				return;
 			}
 			this.m_bStreamRunning = true;
@@ -631,7 +626,7 @@ namespace CamView4
 			EError.ID eError = this.m_pCamDevice->TriggerImage();
 			if (eError != EError.ID.NONE)
 			{
-				this.ShowCameraError(eError);
+				CGuitility.OpenErrorWindow(eError);
 			}
 		}
 
@@ -923,7 +918,7 @@ namespace CamView4
 			EError.ID eError = this.m_pCamDevice->SetParameter(EParameter.ID.HDR, bOn ? this.GetAdvancedSettings().GetHDR() : 0);
 			if (eError != EError.ID.NONE)
 			{
-				this.ShowCameraError(eError);
+				CGuitility.OpenErrorWindow(eError);
 				return;
 			}
 			this.m_bHDRClicked = bOn;
@@ -942,7 +937,7 @@ namespace CamView4
 			EError.ID eError = this.m_pCamDevice->SetResolution(aiSizes[i, 0], aiSizes[i, 1]);
 			if (eError != EError.ID.NONE)
 			{
-				this.ShowCameraError(eError);
+				CGuitility.OpenErrorWindow(eError);
 			}
 		}
 
@@ -951,7 +946,7 @@ namespace CamView4
 			EError.ID eError = this.m_pCamDevice->CaptureWhiteImage();
 			if (eError != EError.ID.NONE)
 			{
-				this.ShowCameraError(eError);
+				CGuitility.OpenErrorWindow(eError);
 			}
 		}
 

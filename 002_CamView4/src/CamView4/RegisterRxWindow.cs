@@ -41,7 +41,7 @@ namespace CamView4
             if (eError == EError.ID.NONE)
                 rxRegister.TakeInRegisters(&xRegs);
             else
-                CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
+                CGuitility.OpenErrorWindow(eError);
         }
 
         private void buttonDownloadFromCam_Click(object sender, EventArgs e)
@@ -58,7 +58,7 @@ namespace CamView4
             if (eError == EError.ID.NONE)
                 buttonUploadToCam.Enabled = false;
             else
-                CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(eError)), "Camera Error", MessageBoxIcon.Hand);
+                CGuitility.OpenErrorWindow(eError);
         }
     }
 }
