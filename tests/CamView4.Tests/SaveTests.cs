@@ -43,6 +43,23 @@ public unsafe class SaveTests
     }
 
     [Fact]
+    public void SavingAfterOnePictureWritesThatPicture()
+    {
+        ControlWindow xWindow = H.Start(1);
+        string sFolder = NewFolder();
+        H.Set(xWindow, "m_sScreenshotFolderPath", sFolder);
+        xWindow.GetDevice()->SetResolution(960, 540);
+        H.Call(xWindow, "buttonOnePicture_Click", null, EventArgs.Empty);
+        H.Pump(500);
+        H.Save(xWindow);
+        using (Bitmap xPng = new Bitmap(Directory.GetFiles(sFolder)[0]))
+        {
+            Assert.Equal(new Size(960, 540), xPng.Size);
+        }
+        H.Close(xWindow);
+    }
+
+    [Fact]
     public void F12InTheViewerSavesAnImage()
     {
         ControlWindow xWindow = H.Start(0);

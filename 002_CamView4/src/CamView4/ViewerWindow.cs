@@ -238,29 +238,34 @@ public partial class ViewerWindow : Form
 
     /// <summary>
     /// Draws each new frame of the device while m_bWorkerRunning, and answers a screenshot request
-    /// with a copy of the next frame.
+    /// made before the run's first frame with a copy of that frame. The frame is taken and drawn
+    /// under the lock on m_xEventTakeScreenshot, so takeScreenshot never copies half a frame.
     /// </summary>
     private unsafe void backgroundWorkerPlotPic_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
     {
         while (m_bWorkerRunning)
         {
             IDevice* pxDevice = m_pxUsbDevice;
-            if (pxDevice == null || pxDevice->GetImage(m_xCurrentImage, 100) != EError.ID.NONE)
+            if (pxDevice == null)
             {
-                if (pxDevice == null)
-                {
-                    Thread.Sleep(100);
-                }
+                Thread.Sleep(100);
                 continue;
             }
-            m_bNewPicture = true;
-            m_eImageformat = m_xCurrentImage->eFormat;
-            m_xOpenGL_RAW.DrawImage(m_xCurrentImage, m_bDebayer);
-            m_xOpenGL_RAW.SwapOpenGLBuffers();
-            if (m_xEventTakeScreenshot.WaitOne(0))
+            lock (m_xEventTakeScreenshot)
             {
-                m_xImgScreenShot->CopyFrom(m_xCurrentImage);
-                m_xEventScreenshotTaken.Set();
+                if (pxDevice->GetImage(m_xCurrentImage, 100) != EError.ID.NONE)
+                {
+                    continue;
+                }
+                m_bNewPicture = true;
+                m_eImageformat = m_xCurrentImage->eFormat;
+                m_xOpenGL_RAW.DrawImage(m_xCurrentImage, m_bDebayer);
+                m_xOpenGL_RAW.SwapOpenGLBuffers();
+                if (m_xEventTakeScreenshot.WaitOne(0))
+                {
+                    m_xImgScreenShot->CopyFrom(m_xCurrentImage);
+                    m_xEventScreenshotTaken.Set();
+                }
             }
         }
     }
@@ -412,6 +417,7 @@ public partial class ViewerWindow : Form
         // is.
         if (!backgroundWorkerPlotPic.IsBusy)
         {
+            m_bNewPicture = false;
             m_bWorkerRunning = true;
             backgroundWorkerPlotPic.RunWorkerAsync();
         }
@@ -464,16 +470,27 @@ public partial class ViewerWindow : Form
     }
 
     /// <summary>
-    /// Signals the drawing side and waits up to 10 seconds for it to answer. Returns null on
-    /// timeout, otherwise the image held in the screenshot field.
+    /// Copies the frame the viewer shows into the screenshot field. Before the run's first frame it
+    /// signals the drawing side and waits up to 10 seconds for it to answer; on timeout the
+    /// request is withdrawn and null returned.
     /// </summary>
     public unsafe CRxImage* takeScreenshot()
     {
-        m_xEventTakeScreenshot.Set();
+        lock (m_xEventTakeScreenshot)
+        {
+            if (m_bNewPicture)
+            {
+                m_xImgScreenShot->CopyFrom(m_xCurrentImage);
+                return m_xImgScreenShot;
+            }
+            m_xEventScreenshotTaken.Reset();
+            m_xEventTakeScreenshot.Set();
+        }
         if (m_xEventScreenshotTaken.WaitOne(10000))
         {
             return m_xImgScreenShot;
         }
+        m_xEventTakeScreenshot.Reset();
         return null;
     }
 
