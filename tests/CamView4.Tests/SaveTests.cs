@@ -60,6 +60,22 @@ public unsafe class SaveTests
     }
 
     [Fact]
+    public void SavingPassesOverAFileThatIsThereAlready()
+    {
+        ControlWindow xWindow = H.Start(0);
+        string sFolder = NewFolder();
+        File.WriteAllText(Path.Combine(sFolder, "Image_0000.png"), "earlier run");
+        H.Set(xWindow, "m_sScreenshotFolderPath", sFolder);
+        H.Set(xWindow, "m_sFileExportPrefix", "Image_");
+        H.Set(xWindow, "m_eFileExportFormat", EExportFileType.ID.eGPNG);
+        H.Call(xWindow, "buttonStream_Click", null, EventArgs.Empty);
+        H.Save(xWindow);
+        Assert.Equal("earlier run", File.ReadAllText(Path.Combine(sFolder, "Image_0000.png")));
+        Assert.True(File.Exists(Path.Combine(sFolder, "Image_0001.png")));
+        H.Close(xWindow);
+    }
+
+    [Fact]
     public void F12InTheViewerSavesAnImage()
     {
         ControlWindow xWindow = H.Start(0);

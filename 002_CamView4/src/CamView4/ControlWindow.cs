@@ -673,7 +673,12 @@ namespace CamView4
 				return;
 			}
 			string[] asExtensions = new string[] { ".png", ".bmp", ".tif", ".raw" };
-			string sPath = Path.Combine(this.m_sScreenshotFolderPath.TrimEnd('\\', '/'), this.m_sFileExportPrefix + this.m_iScreenshotCounter.ToString("D4") + asExtensions[(int)this.m_eFileExportFormat]);
+			string sPath;
+			// A name that is taken already is passed over, so no earlier image is replaced.
+			while (File.Exists(sPath = Path.Combine(this.m_sScreenshotFolderPath.TrimEnd('\\', '/'), this.m_sFileExportPrefix + this.m_iScreenshotCounter.ToString("D4") + asExtensions[(int)this.m_eFileExportFormat])))
+			{
+				this.m_iScreenshotCounter++;
+			}
 			try
 			{
 				WriteImage(pImage, sPath, this.m_eFileExportFormat);
