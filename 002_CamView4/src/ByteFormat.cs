@@ -63,8 +63,9 @@ class ByteFormat
         // Find out what power of 2 it has
         for (uPower = 0; m_ulBytes >> (int)uPower > 0 && uPower < 60; uPower += 10) ;
         // This backs off to the largest power of 1024 that does not exceed the value. For 1536
-        // that is 10, the KB unit.
-        uPower -= 10;
+        // that is 10, the KB unit; zero bytes stay at power 0, the Byte unit.
+        if (uPower > 0)
+            uPower -= 10;
 
         if (uPower <= 40) // if not over 40 -> can be handled with byte -> Terabyte has a power of 40
         {
@@ -79,12 +80,11 @@ class ByteFormat
         }
         else
         {
-            // Powers 50 and 60 are both labelled EB, but the division below still uses the real
-            // power.
+            // Power 50 is the petabyte; the loop stops there, so larger values print in PB too.
             switch ((int)uPower)
             {
                 case 60: cReturn = "EB"; break;
-                case 50: cReturn = "EB"; break;
+                case 50: cReturn = "PB"; break;
             }
         }
 

@@ -103,6 +103,12 @@ public unsafe class SaveTests
     [Fact]
     public void ExportTypePrefixAndWindowPlacesSurviveARestart()
     {
+        const string sNothingStored = "Software\\CamView4Tests\\NothingStored";
+        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(sNothingStored, false);
+        object xFirstRun = Activator.CreateInstance(typeof(ControlWindow).Assembly.GetType("RayCam.RegistrySettings"), sNothingStored);
+        Assert.Equal(0, xFirstRun.GetType().GetProperty("CheckSizeControlHeight").GetValue(xFirstRun));
+        Assert.Null(xFirstRun.GetType().GetProperty("CheckScreenshotName").GetValue(xFirstRun));
+
         ControlWindow xWindow = H.Start(-1);
         H.Set(xWindow, "m_eFileExportFormat", EExportFileType.ID.eGTIFF);
         H.Set(xWindow, "m_sFileExportPrefix", "Run_");

@@ -8,8 +8,7 @@ namespace CamView4
 	public partial class R12Props
 	{
 		/// <summary>
-		/// Starting values match the DefaultValue attributes except eNumberSlopes, which is 0 here
-		/// against a declared default of 1.
+		/// Starting values match the DefaultValue attributes.
 		/// </summary>
 		public R12Props()
 		{
@@ -20,7 +19,7 @@ namespace CamView4
 			this.uExpTime2 = ((uint)1);
 			this.uExpKneepoint1 = ((uint)1);
 			this.uExpKneepoint2 = ((uint)1);
-			this.eNumberSlopes = 0;
+			this.eNumberSlopes = 1;
 			this.ushOffsetBot = 608;
 			this.ushOffsetTop = 608;
 			this.bPGADiv3 = false;

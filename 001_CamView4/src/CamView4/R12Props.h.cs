@@ -164,8 +164,7 @@ namespace CamView4
 			{
 				return this.eNumberSlopes;
 			}
-			// Allowed range 0..3. The grid default says 1 while the constructor sets 0, so a new
-			// object shows as changed from its default.
+			// Allowed range 0..3. The constructor starts at the grid default of 1.
 			set
 			{
 				if (value > 3)

@@ -28,9 +28,8 @@ namespace CamView4
         }
 
         /// <summary>
-        /// These defaults match each property's DefaultValue attribute except the number of slopes,
-        /// which starts at 0. The grid shows a property in bold when its value differs from its
-        /// DefaultValue.
+        /// These defaults match each property's DefaultValue attribute. The grid shows a property in
+        /// bold when its value differs from its DefaultValue.
         /// </summary>
         public R12Props()
         {
@@ -42,7 +41,7 @@ namespace CamView4
             uExpTime2 = 1;
             uExpKneepoint1 = 1;
             uExpKneepoint2 = 1;
-            eNumberSlopes = 0;
+            eNumberSlopes = 1;
             ushOffsetBot = 608;
             ushOffsetTop = 608;
             bPGADiv3 = false;
@@ -204,7 +203,7 @@ namespace CamView4
             set
             {
                 // Zero is accepted, so the valid range is 0 to 3. The constructor starts this
-                // field at 0.
+                // field at its default of 1.
                 if (value > 3)
                     throw new System.ArgumentOutOfRangeException("Number of slopes", "Upper-bound for number of slopes is 3.");
                 else

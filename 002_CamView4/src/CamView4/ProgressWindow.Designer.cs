@@ -42,6 +42,11 @@ namespace CamView4
             {
                 ( ( System.IDisposable )components ).Dispose();
             }
+            if( disposing )
+            {
+                xVisibleEvent.Close();
+                xEnableClosingEvent.Close();
+            }
             base.Dispose( disposing );
         }
 

@@ -61,6 +61,16 @@ namespace CamView4
             // does not wait.
             if (!sm_xBackgroundWorker.IsBusy)
             {
+                // An earlier EndSplash closed and disposed the form, so a new one is made for this
+                // run; its constructor also makes the new worker.
+                if (sm_xSplashScreen.IsDisposed)
+                {
+                    sm_xSplashScreen = new Splash();
+                }
+                if (sm_xStartEvent != null)
+                {
+                    sm_xStartEvent.Close();
+                }
                 sm_xStartEvent = new ManualResetEvent(false);
                 sm_xBackgroundWorker.RunWorkerAsync();
                 // Blocks the caller until the worker thread has shown the form, so Message and

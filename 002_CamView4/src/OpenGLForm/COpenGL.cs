@@ -76,7 +76,12 @@ namespace OpenGLForm
                 Module1.glClearColor(0.1f, 0.1f, 0.1f, 0f);
                 Module1.rg();
                 // The 88-byte allocation is the native CShaderGL storage owned by this window. It
-                // is passed to Module1.re before the initialized flag is set.
+                // is passed to Module1.re before the initialized flag is set; the block of an
+                // earlier Init is freed first.
+                if (this.m_xShaderLib != null)
+                {
+                    Module1.qm(this.m_xShaderLib);
+                }
                 CShaderGL* shaderLib = (CShaderGL*)Module1.@new(88u);
                 this.m_xShaderLib = shaderLib;
                 Module1.re(shaderLib);
@@ -85,7 +90,8 @@ namespace OpenGLForm
         }
 
         /// <summary>
-        /// Only the flag is cleared. The shader object and the GL handles are left untouched.
+        /// Only the flag is cleared. The GL handles are left untouched, and the shader object until
+        /// the next Init frees it.
         /// </summary>
         public virtual void Uninit()
         {

@@ -30,7 +30,7 @@ namespace RayCam
                 xKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey( strSubKey );
                 if( xKey == null )
                 {
-                    Microsoft.Win32.Registry.CurrentUser.CreateSubKey( m_sSubKey );
+                    Microsoft.Win32.Registry.CurrentUser.CreateSubKey( m_sSubKey ).Close();
                 }
                 else
                 {
@@ -86,7 +86,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ConSizeHeight", false );
+                return System.Convert.ToInt32( ReadSetting( "ConSizeHeight", 0 ) );
             }
 
             set
@@ -99,7 +99,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ConSizeWidth", false );
+                return System.Convert.ToInt32( ReadSetting( "ConSizeWidth", 0 ) );
             }
 
             set
@@ -112,7 +112,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ConPosX", false );
+                return System.Convert.ToInt32( ReadSetting( "ConPosX", 0 ) );
             }
 
             set
@@ -125,7 +125,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ConPosY", false );
+                return System.Convert.ToInt32( ReadSetting( "ConPosY", 0 ) );
             }
 
             set
@@ -138,7 +138,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ConMon", false );
+                return System.Convert.ToInt32( ReadSetting( "ConMon", 0 ) );
             }
 
             set
@@ -151,7 +151,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ViewSizeHeight", false );
+                return System.Convert.ToInt32( ReadSetting( "ViewSizeHeight", 0 ) );
             }
 
             set
@@ -164,7 +164,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ViewSizeWidth", false );
+                return System.Convert.ToInt32( ReadSetting( "ViewSizeWidth", 0 ) );
             }
 
             set
@@ -177,7 +177,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ViewPosX", false );
+                return System.Convert.ToInt32( ReadSetting( "ViewPosX", 0 ) );
             }
 
             set
@@ -190,7 +190,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ViewPosY", false );
+                return System.Convert.ToInt32( ReadSetting( "ViewPosY", 0 ) );
             }
 
             set
@@ -203,7 +203,7 @@ namespace RayCam
         {
             get
             {
-                return ( int )ReadSetting( "ViewMon", false );
+                return System.Convert.ToInt32( ReadSetting( "ViewMon", 0 ) );
             }
 
             set
@@ -231,7 +231,7 @@ namespace RayCam
         {
             get
             {
-                return ( string )ReadSetting( "ScreenshotName", false );
+                return ( string )ReadSetting( "ScreenshotName", null );
             }
 
             set
@@ -244,7 +244,7 @@ namespace RayCam
         {
             get
             {
-                return ( string )ReadSetting( "ExportFileType", false );
+                return ( string )ReadSetting( "ExportFileType", null );
             }
 
             set
@@ -257,7 +257,7 @@ namespace RayCam
         {
             get
             {
-                return ( string )ReadSetting( "ExportFilePrefix", false );
+                return ( string )ReadSetting( "ExportFilePrefix", null );
             }
 
             set
