@@ -37,14 +37,7 @@ namespace CamView4
             0x202, 0x203,
             0x101
         };
-        /// <summary>
-        /// Copies the first iRegisterCount entries of the other set's pushAllRegs into this one,
-        /// entry by entry. It overwrites values and does not replace the array, so the grid stays
-        /// bound to this object. Both arrays must hold at least iRegisterCount entries, or the loop
-        /// throws IndexOutOfRangeException. A null argument throws NullReferenceException on the
-        /// first read. pbRegisterChanged is not touched, so flags set before the copy stay as they
-        /// were.
-        /// </summary>
+
         public R42Register()
         {
             Allocate(0x3402);
@@ -65,6 +58,14 @@ namespace CamView4
             return HandOverChanged(pxChangedRegs);
         }
 
+        /// <summary>
+        /// Copies the first iRegisterCount entries of the other set's pushAllRegs into this one,
+        /// entry by entry. It overwrites values and does not replace the array, so the grid stays
+        /// bound to this object. Both arrays must hold at least iRegisterCount entries, or the loop
+        /// throws IndexOutOfRangeException. A null argument throws NullReferenceException on the
+        /// first read. pbRegisterChanged is not touched, so flags set before the copy stay as they
+        /// were.
+        /// </summary>
         public override void Set(RxRegister xPTR42Props)
         {//camera has changed so get current camera settings
             int iIndex;

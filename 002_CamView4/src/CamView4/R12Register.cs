@@ -33,6 +33,7 @@ namespace CamView4
         {
             return HandOverChanged(pxChangedRegs);
         }
+
         /// <summary>
         /// Copies the register values of xPTR12Props into this set. Only pushAllRegs is copied and
         /// pbRegisterChanged is left as it is, so copied values are not flagged as changed. The

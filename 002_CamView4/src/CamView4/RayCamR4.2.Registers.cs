@@ -49,13 +49,6 @@ namespace CamView4
          };
       }
 
-      /// <summary>
-      /// Copies every register value from the given set into this one, replacing the current table.
-      /// The source must be non-null and its pushAllRegs must hold at least iRegisterCount entries,
-      /// or an exception is thrown partway through, leaving this table partly overwritten. Change
-      /// flags in pbRegisterChanged are not touched, so copying does not mark exposure or flipping
-      /// as changed.
-      /// </summary>
       public R42Register()
       {
          Allocate(0x3402);
@@ -76,6 +69,13 @@ namespace CamView4
          return HandOverChanged(pxChangedRegs);
       }
 
+      /// <summary>
+      /// Copies every register value from the given set into this one, replacing the current table.
+      /// The source must be non-null and its pushAllRegs must hold at least iRegisterCount entries,
+      /// or an exception is thrown partway through, leaving this table partly overwritten. Change
+      /// flags in pbRegisterChanged are not touched, so copying does not mark exposure or flipping
+      /// as changed.
+      /// </summary>
       public override void Set(RxRegister xPTR42Props)
       {
          // Copies slot by slot, not by reference, so later edits to either set do not affect the
