@@ -47,19 +47,19 @@ public static unsafe class Module1
 
     public static void delete(int iPointer) { Marshal.FreeHGlobal((IntPtr)iPointer); }
 
-    public static void qm(void* pvPointer) { Marshal.FreeHGlobal((IntPtr)pvPointer); }
+    public static void delete(void* pvPointer) { Marshal.FreeHGlobal((IntPtr)pvPointer); }
 
     /// <summary>Assigns count bytes of a native string from position pos; the layout is 28 bytes.</summary>
-    public static void jr(void* pvTarget, void* pvSource, uint uPos, uint uCount)
+    public static void assign(void* pvTarget, void* pvSource, uint uPos, uint uCount)
     {
         Buffer.MemoryCopy(pvSource, pvTarget, 28, 28);
     }
 
     /// <summary>Loads the GL extension entry points; nothing to load here.</summary>
-    public static void rg() { }
+    public static void LoadGLExtensions() { }
 
     /// <summary>Builds the shader library in the given storage; nothing to build here.</summary>
-    public static void re(CShaderGL* pxShader) { }
+    public static void ConstructShaderGL(CShaderGL* pxShader) { }
 
     public static void exit(int iCode) { Environment.Exit(iCode); }
 

@@ -74,17 +74,17 @@ namespace OpenGLForm
                 // 3553 is GL_TEXTURE_2D, so 2D texturing is on for the image quad.
                 Module1.glEnable(3553u);
                 Module1.glClearColor(0.1f, 0.1f, 0.1f, 0f);
-                Module1.rg();
+                Module1.LoadGLExtensions();
                 // The 88-byte allocation is the native CShaderGL storage owned by this window. It
-                // is passed to Module1.re before the initialized flag is set; the block of an
-                // earlier Init is freed first.
+                // is passed to Module1.ConstructShaderGL before the initialized flag is set; the
+                // block of an earlier Init is freed first.
                 if (this.m_xShaderLib != null)
                 {
-                    Module1.qm(this.m_xShaderLib);
+                    Module1.delete(this.m_xShaderLib);
                 }
                 CShaderGL* shaderLib = (CShaderGL*)Module1.@new(88u);
                 this.m_xShaderLib = shaderLib;
-                Module1.re(shaderLib);
+                Module1.ConstructShaderGL(shaderLib);
                 this.m_bInitialized = true;
             }
         }

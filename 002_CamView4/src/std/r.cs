@@ -32,14 +32,14 @@ namespace std
 
         /// <summary>
         /// The target is first set to the empty inline state: capacity 15, size 0 and a terminating
-        /// zero. Module1.jr is called only after that.
+        /// zero. Module1.assign is called only after that.
         /// </summary>
         public static void Initialize(NativeString* target, NativeString* source)
         {
             target->m_capacity = 15;
             target->m_size = 0;
             target->m_firstChar = 0;
-            Module1.jr(target, source, 0u, uint.MaxValue);
+            Module1.assign(target, source, 0u, uint.MaxValue);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace msclr.interop
 	{
 		private unsafe void FreePointer()
 		{
-			Module1.qm((void*)this._ptr);
+			Module1.delete((void*)this._ptr);
 		}
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace msclr.interop
 		{
 			if (disposing)
 			{
-				Module1.qm((void*)this._ptr);
+				Module1.delete((void*)this._ptr);
 			}
 			else
 			{
