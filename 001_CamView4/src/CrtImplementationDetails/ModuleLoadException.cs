@@ -7,7 +7,7 @@ using System.Security.Principal;
 using Microsoft.VisualC;
 using msclr.interop;
 
-namespace b
+namespace CrtImplementationDetails
 {
 	/// <summary>
 	/// Exception raised when the module fails to load; Nested is message text for a failure that

@@ -7,7 +7,7 @@ using System.Security.Principal;
 using Microsoft.VisualC;
 using msclr.interop;
 
-namespace b
+namespace CrtImplementationDetails
 {
 	/// <summary>
 	/// Load failure that carries two exceptions: the primary one as InnerException and a later one

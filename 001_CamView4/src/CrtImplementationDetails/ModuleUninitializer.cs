@@ -9,7 +9,7 @@ using System.Threading;
 using Microsoft.VisualC;
 using msclr.interop;
 
-namespace b
+namespace CrtImplementationDetails
 {
 	/// <summary>
 	/// Process-wide stack of cleanup handlers, run when the app domain unloads or the process
