@@ -15,10 +15,10 @@ namespace CamView4
 			this.eImageFlipping = ERxImageFlippingR12.FLIP_Y;
 			this.bExpDual = false;
 			this.bExpExt = false;
-			this.uExpTime = ((uint)3072);
-			this.uExpTime2 = ((uint)1);
-			this.uExpKneepoint1 = ((uint)1);
-			this.uExpKneepoint2 = ((uint)1);
+			this.uExpTime = 3072;
+			this.uExpTime2 = 1;
+			this.uExpKneepoint1 = 1;
+			this.uExpKneepoint2 = 1;
 			this.eNumberSlopes = 1;
 			this.ushOffsetBot = 608;
 			this.ushOffsetTop = 608;

@@ -24,8 +24,7 @@ namespace CrtImplementationDetails
 		{
 			get
 			{
-				Exception exception = this.nestedException;
-				return exception;
+				return this.nestedException;
 			}
 			set
 			{
@@ -57,40 +56,35 @@ namespace CrtImplementationDetails
 		/// </summary>
 		public override string ToString()
 		{
-			string[] objArray;
-			string str;
-			string str1;
+			string innerText;
+			string nestedText;
 			if (base.InnerException == null)
 			{
-				str = string.Empty;
+				innerText = string.Empty;
 			}
 			else
 			{
-				str = base.InnerException.ToString();
+				innerText = base.InnerException.ToString();
 			}
-			string str2 = str;
 			if (this.NestedException == null)
 			{
-				str1 = string.Empty;
+				nestedText = string.Empty;
 			}
 			else
 			{
-				str1 = this.NestedException.ToString();
+				nestedText = this.NestedException.ToString();
 			}
-			string str3 = str1;
-			object[] type = new object[4];
-			type[0] = base.GetType();
+			object[] args = new object[4];
+			args[0] = base.GetType();
 			string message = base.Message;
 			if (message == null)
 			{
 				message = string.Empty;
 			}
-			type[1] = message;
-			string str4 = str2;
-			type[2] = str4 ?? string.Empty;
-			string str5 = str3;
-			type[3] = str5 ?? string.Empty;
-			return string.Format(formatString, type);
+			args[1] = message;
+			args[2] = innerText ?? string.Empty;
+			args[3] = nestedText ?? string.Empty;
+			return string.Format(formatString, args);
 		}
 	}
 }

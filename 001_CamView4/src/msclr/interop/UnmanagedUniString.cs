@@ -15,8 +15,7 @@ namespace msclr.interop
 		/// </summary>
 		public unsafe UnmanagedUniString(char** _to_object, string _from_object)
 		{
-			IntPtr intPtr = Marshal.StringToHGlobalUni(_from_object);
-			this._ip = intPtr;
+			this._ip = Marshal.StringToHGlobalUni(_from_object);
 			*_to_object = (char*)this._ip.ToPointer();
 		}
 	}

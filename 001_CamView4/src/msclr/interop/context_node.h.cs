@@ -25,8 +25,7 @@ namespace msclr.interop
 			{
 				do
 				{
-					object current = enumerator.Current;
-					iDisposable = current as IDisposable;
+					iDisposable = enumerator.Current as IDisposable;
 					if (iDisposable != null)
 					{
 						iDisposable.Dispose();

@@ -53,8 +53,7 @@ namespace msclr.interop
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				// _ip stays set after freeing, so a second Dispose would free it again.
 				if (this._ip != IntPtr.Zero)
