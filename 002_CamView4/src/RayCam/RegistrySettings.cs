@@ -26,8 +26,7 @@ namespace RayCam
 
             try
             {
-                RegistryKey xKey = null;
-                xKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey( strSubKey );
+                RegistryKey xKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey( strSubKey );
                 if( xKey == null )
                 {
                     Microsoft.Win32.Registry.CurrentUser.CreateSubKey( m_sSubKey ).Close();
@@ -45,10 +44,9 @@ namespace RayCam
 
         private void Cleanup()
         {
-            RegistryKey xKey = m_xKey;
-            if( xKey != null )
+            if( m_xKey != null )
             {
-                xKey.Close();
+                m_xKey.Close();
                 m_xKey = null;
             }
         }
@@ -74,10 +72,9 @@ namespace RayCam
         /// </summary>
         public void CloseKey()
         {
-            RegistryKey xKey = m_xKey;
-            if( xKey != null )
+            if( m_xKey != null )
             {
-                xKey.Close();
+                m_xKey.Close();
                 m_xKey = null;
             }
         }
@@ -275,8 +272,7 @@ namespace RayCam
         {
             try
             {
-                bool bValue = System.Convert.ToInt32( ReadSetting( sName, bDefault ) ) == 0 ? false : true;
-                return bValue;
+                return System.Convert.ToInt32( ReadSetting( sName, bDefault ) ) != 0;
             }
             catch( System.Exception )
             {
@@ -292,21 +288,18 @@ namespace RayCam
         public object ReadSetting( string sName, object oDefault )
         {
             //try to read value from the registry, if it fails use the default
-            RegistryKey xOpenedKey = null;
             RegistryKey xKey = null;
             try
             {
-                RegistryKey xTemp = m_xKey;
-                if( xTemp != null )
+                if( m_xKey != null )
                 {
-                    xKey = xTemp;
+                    xKey = m_xKey;
                 }
                 else
                 {
                     xKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey( m_sSubKey, false );
                 }
 
-                xOpenedKey = xKey;
                 return xKey.GetValue( sName, oDefault );
             }
             catch( System.Exception )
@@ -316,9 +309,9 @@ namespace RayCam
             {
                 // Only a handle opened here is released. A handle held since OpenKey (m_xKey set)
                 // stays open for the next call.
-                if( xOpenedKey != null && m_xKey == null )
+                if( xKey != null && m_xKey == null )
                 {
-                    xOpenedKey.Dispose();
+                    xKey.Dispose();
                 }
             }
             return ( null );
@@ -331,20 +324,17 @@ namespace RayCam
         /// </summary>
         public void WriteSetting<TValue>( string sName, TValue tValue, Microsoft.Win32.RegistryValueKind eKind )
         {
-            RegistryKey xOpenedKey = null;
             RegistryKey xKey = null;
             try
             {
-                RegistryKey xTemp = m_xKey;
-                if( xTemp != null )
+                if( m_xKey != null )
                 {
-                    xKey = xTemp;
+                    xKey = m_xKey;
                 }
                 else
                 {
                     xKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey( m_sSubKey, true );
                 }
-                xOpenedKey = xKey;
                 xKey.SetValue( sName, tValue, eKind );
             }
             catch( System.Exception )
@@ -352,9 +342,9 @@ namespace RayCam
             }
             finally
             {
-                if( xOpenedKey != null && m_xKey == null )
+                if( xKey != null && m_xKey == null )
                 {
-                    xOpenedKey.Dispose();
+                    xKey.Dispose();
                 }
             }
         }
@@ -367,10 +357,9 @@ namespace RayCam
         {
             if( bDisposing == true )
             {
-                RegistryKey xKey = m_xKey;
-                if( xKey != null )
+                if( m_xKey != null )
                 {
-                    xKey.Close();
+                    m_xKey.Close();
                     m_xKey = null;
                 }
             }
