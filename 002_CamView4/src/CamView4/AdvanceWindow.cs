@@ -131,10 +131,9 @@ namespace CamView4
         {
             // Only the pointer is cleared. This window never frees the device it points to.
             this.m_pCamDevice = null;
-            System.ComponentModel.IContainer container = components;
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
+                components.Dispose();
             }
         }
 

@@ -7,10 +7,9 @@ namespace CamView4
 		private void ReleaseComponents()
 		{
 			this.m_bRunning = false;
-			global::System.ComponentModel.IContainer container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 

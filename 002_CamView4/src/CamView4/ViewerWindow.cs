@@ -132,10 +132,9 @@ public partial class ViewerWindow : Form
 
     private void DisposeComponents()
     {
-        var components2 = components;
-        if (components2 != null)
+        if (components != null)
         {
-            components2.Dispose();
+            components.Dispose();
         }
     }
 
@@ -366,9 +365,8 @@ public partial class ViewerWindow : Form
     private void ViewerWindow_SizeChanged(object sender, System.EventArgs e)
     {
         m_iOpenGLWindowX = ClientSize.Width;
-        int height = ClientSize.Height;
-        m_iOpenGLWindowY = height;
-        m_xMyConverter?.ChangeMax(m_iOpenGLWindowX, height);
+        m_iOpenGLWindowY = ClientSize.Height;
+        m_xMyConverter?.ChangeMax(m_iOpenGLWindowX, m_iOpenGLWindowY);
         m_xOpenGL_RAW?.ResizeWindow(m_iOpenGLWindowX, m_iOpenGLWindowY);
     }
 
@@ -385,22 +383,20 @@ public partial class ViewerWindow : Form
         {
             m_xOpenGL_RAW.m_dZoomBasis *= 1.1f;
         }
-        COpenGL openGL_RAW = m_xOpenGL_RAW;
-        float dZoomBasis2 = openGL_RAW.m_dZoomBasis;
         // Mouse position is normalised to 0..1, so subtracting 0.5 gives the offset from the
         // centre, in -0.5..0.5.
-        float num = m_dMouseXnorm - 0.5f;
-        float num2 = m_dMouseYnorm - 0.5f;
+        float dOffsetX = m_dMouseXnorm - 0.5f;
+        float dOffsetY = m_dMouseYnorm - 0.5f;
         // Ratio of new to old zoom: 1.1 after scrolling up, about 0.909 after scrolling down, 1
         // when Delta is zero.
-        float num3 = dZoomBasis2 / dZoomBasis;
+        float dZoomRatio = m_xOpenGL_RAW.m_dZoomBasis / dZoomBasis;
         // Half the image width plus 0.5; the Y move also uses the X size.
-        double num4 = (float)openGL_RAW.m_iImageSizeX * 0.5 + 0.5;
-        double num5 = 1.0 - (double)num3;
+        double dHalfSize = m_xOpenGL_RAW.m_iImageSizeX * 0.5 + 0.5;
+        double dShift = 1.0 - dZoomRatio;
         // The shift scales with (1 - ratio), so no move happens when the zoom is unchanged.
         // Example: image width 1000 gives a half-size of 500.5; with the mouse at 0.75 and a 1.1
         // zoom step, X moves by 0.25 * 500.5 * -0.1, about -12.5.
-        openGL_RAW.Move((float)((double)(float)(num * num4) * num5), (float)((double)(float)(num2 * num4) * num5));
+        m_xOpenGL_RAW.Move((float)((float)(dOffsetX * dHalfSize) * dShift), (float)((float)(dOffsetY * dHalfSize) * dShift));
     }
 
     private void timerPlotPicture_Tick(object sender, System.EventArgs e)
@@ -555,11 +551,11 @@ public partial class ViewerWindow : Form
     /// Lets corrupted-state exceptions reach this method while components are torn down.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool e)
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
         // When finalizing, only the base class cleans up; managed components are disposed only on
         // an explicit Dispose.
-        if (!e)
+        if (!disposing)
         {
             base.Dispose(disposing: false);
             return;
