@@ -114,7 +114,7 @@ namespace CamView4
 
 		public Label labelSignFocusControl;
 
-		private OpenGLForm.COpenGL OpenGLdfg;
+		private OpenGLForm.COpenGL m_xOpenGL;
 
 		private BackgroundWorker workerScreenshot;
 
@@ -1054,10 +1054,9 @@ namespace CamView4
 		{
 			// A startup error is reported only after the window is shown. The process then ends
 			// with exit code 0 even though an error occurred.
-			EError.ID iD = this.m_xStartupError;
-			if (iD != EError.ID.NONE)
+			if (this.m_xStartupError != EError.ID.NONE)
 			{
-				CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(iD)), "Camera Error", MessageBoxIcon.Hand);
+				CGuitility.OpenErrorWindow(new string(Module1.GetErrorText(this.m_xStartupError)), "Camera Error", MessageBoxIcon.Hand);
 				Module1.exit(0);
 			}
 		}
@@ -1078,11 +1077,7 @@ namespace CamView4
 		{
 			// The raw trackbar value is shown here. The exposure box, by contrast, shows the
 			// converted value.
-			this.textBoxFPS.Text = string.Concat(new object[]
-			{
-				this.cRayCamTrackBarFramerate.Value,
-				" FPS"
-			});
+			this.textBoxFPS.Text = this.cRayCamTrackBarFramerate.Value + " FPS";
 		}
 
 		private void trackBarExposure_KeyUp(object sender, KeyEventArgs e)
@@ -1137,8 +1132,8 @@ namespace CamView4
 		{
 			// This stays null when the string is empty or starts with a non-numeric character. In
 			// that case element 0 is null, not "".
-			string text = null;
-			string[] array = new string[2];
+			string sNumber = null;
+			string[] asParts = new string[2];
 			int i;
 			for (i = 0; i < sStr.Length; i++)
 			{
@@ -1147,13 +1142,12 @@ namespace CamView4
 				{
 					break;
 				}
-				text += sStr[i];
+				sNumber += sStr[i];
 			}
+			asParts[0] = sNumber;
 			// If every character is numeric, i equals the length and this yields "".
-			string str = sStr.Substring(i, sStr.Length - i);
-			array[0] = text;
-			array[1] = str;
-			return array;
+			asParts[1] = sStr.Substring(i, sStr.Length - i);
+			return asParts;
 		}
 
 		/// <summary>
@@ -1162,38 +1156,33 @@ namespace CamView4
 		/// </summary>
 		private void WriteInExposureBox(double dText)
 		{
-			double num = dText * 1000000.0;
-			string text;
-			string text2;
+			double dMicroseconds = dText * 1000000.0;
+			string sText;
 			// For example, 0.0005 s gives 500 us.
-			if (num < 999.999)
+			if (dMicroseconds < 999.999)
 			{
-				text = Convert.ToString(Math.Round(num, 3));
-				text2 = text + " us";
+				sText = Convert.ToString(Math.Round(dMicroseconds, 3)) + " us";
 			}
 			else
 			{
-				double num2 = dText * 1000.0;
+				double dMilliseconds = dText * 1000.0;
 				// For example, 0.033 s gives 33000 us, which fails the first test, so 33 ms is
 				// shown.
-				if (num2 < 999.999)
+				if (dMilliseconds < 999.999)
 				{
-					text = Convert.ToString(Math.Round(num2, 3));
-					text2 = text + " ms";
+					sText = Convert.ToString(Math.Round(dMilliseconds, 3)) + " ms";
 				}
 				else if (dText < 999.999)
 				{
-					text = Convert.ToString(Math.Round(dText, 3));
-					text2 = text + " s";
+					sText = Convert.ToString(Math.Round(dText, 3)) + " s";
 				}
 				else
 				{
 					// For example, 2500 s gives 2.5 ks.
-					text = Convert.ToString(Math.Round(dText * 0.001, 3));
-					text2 = text + " ks";
+					sText = Convert.ToString(Math.Round(dText * 0.001, 3)) + " ks";
 				}
 			}
-			this.textBoxExposure.Text = text2;
+			this.textBoxExposure.Text = sText;
 		}
 
 		private unsafe void registerToolStripMenuItem_Click(object sender, EventArgs e)
