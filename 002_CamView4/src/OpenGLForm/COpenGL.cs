@@ -82,9 +82,8 @@ namespace OpenGLForm
                 {
                     Module1.delete(this.m_xShaderLib);
                 }
-                CShaderGL* shaderLib = (CShaderGL*)Module1.@new(88u);
-                this.m_xShaderLib = shaderLib;
-                Module1.ConstructShaderGL(shaderLib);
+                this.m_xShaderLib = (CShaderGL*)Module1.@new(88u);
+                Module1.ConstructShaderGL(this.m_xShaderLib);
                 this.m_bInitialized = true;
             }
         }
@@ -151,10 +150,9 @@ namespace OpenGLForm
             this.cp.Width = x;
             this.cp.Height = y;
 
-            IntPtr hWnd = this.Handle;
             // Here 1 is HWND_BOTTOM and flag 2 is SWP_NOMOVE, so only the size changes. The GL
             // viewport is then matched to it.
-            Module1.SetWindowPos((HWND__*)(void*)hWnd, 1, 0, 0, x, y, 2u);
+            Module1.SetWindowPos((HWND__*)(void*)this.Handle, 1, 0, 0, x, y, 2u);
             this.ViewPort(0, 0, x, y);
         }
 
@@ -179,12 +177,10 @@ namespace OpenGLForm
         {
             if (!this.m_bInitialized)
             {
-                IntPtr hWnd = this.Handle;
-                HDC__* dC = Module1.GetDC((HWND__*)(void*)hWnd);
-                this.m_hDC = dC;
-                if (dC != null)
+                this.m_hDC = Module1.GetDC((HWND__*)(void*)this.Handle);
+                if (this.m_hDC != null)
                 {
-                    this.MySetPixelFormat(dC, xSharedDeviceContext, sharedContext);
+                    this.MySetPixelFormat(this.m_hDC, xSharedDeviceContext, sharedContext);
                 }
             }
         }
